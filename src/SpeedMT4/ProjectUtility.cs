@@ -1,0 +1,283 @@
+using GarroNix.Commons;
+using System;
+using System.Linq;
+
+namespace GarroNix.SpeedMT4
+{
+    /// <summary>
+    /// プロジェクトユーティリティクラス
+    /// </summary>
+    public static class ProjectUtility
+    {
+        /// <summary>
+        /// 特別文字列からテキストを返す
+        /// </summary>
+        /// <param name="text">変換元</param>
+        /// <returns>変換後</returns>
+        public static string ConvertFromSpecialText(string text)
+        {
+            // Any exception, such as from a null input, returns the input exactly as given.
+            // Replacements already made in this call are discarded.
+            try
+            {
+                string r = text;
+                // Replacement is plain and case-sensitive. For example, "{StartupPath}\cfg.xml"
+                // becomes the startup folder with no trailing backslash, followed by "\cfg.xml".
+                r = r.Replace("{StartupPath}", FileUtility.CutDirectoryBackslashEnd(Global.StartupPath));
+                r = r.Replace("{ApplicationData}", FileUtility.CutDirectoryBackslashEnd(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData)));
+                r = r.Replace("{MyDocuments}", FileUtility.CutDirectoryBackslashEnd(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal)));
+                return r;
+            }
+            catch
+            {
+                return text;
+            }
+        }
+
+        /// <summary>
+        /// テキストを特別文字列に変換する
+        /// </summary>
+        /// <param name="text">変換元</param>
+        /// <returns>変換後</returns>
+        public static string ConvertToSpecialText(string text)
+        {
+            // Any exception returns the input unchanged. That includes string.Replace throwing on
+            // a null or empty search value.
+            try
+            {
+                string r = text;
+                // StartupPath is matched first. If the startup folder sits inside ApplicationData
+                // or MyDocuments, it is stored as "{StartupPath}", not under the wider folder.
+                r = r.Replace(FileUtility.CutDirectoryBackslashEnd(Global.StartupPath), "{StartupPath}");
+                r = r.Replace(FileUtility.CutDirectoryBackslashEnd(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData)), "{ApplicationData}");
+                r = r.Replace(FileUtility.CutDirectoryBackslashEnd(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal)), "{MyDocuments}");
+                return r;
+            }
+            catch
+            {
+                return text;
+            }
+        }
+
+        /// <summary>
+        /// 設定ファイルのパスを返す
+        /// </summary>
+        /// <returns>パス</returns>
+        public static string GetConfigurationPath()
+        {
+            string r = Global.ApplicationInitialize.ConfigurationPath;
+            // The stored path may hold placeholders, so they are expanded before the directory is
+            // checked.
+            r = ProjectUtility.ConvertFromSpecialText(r);
+            string directoryName = System.IO.Path.GetDirectoryName(r);
+            // Creates the parent folder up front so a later write to this path does not fail for a
+            // missing directory.
+            if (System.IO.Directory.Exists(directoryName) == false)
+            {
+                System.IO.Directory.CreateDirectory(directoryName);
+            }
+            return r;
+        }
+
+        /// <summary>
+        /// ウィンドウ情報ファイルのパスを返す
+        /// </summary>
+        /// <returns>パス</returns>
+        public static string GetWindowInfoPath()
+        {
+            string r = Global.ApplicationInitialize.WindowInfoPath;
+            // The stored path may hold placeholders, so they are expanded before the directory is
+            // checked.
+            r = ProjectUtility.ConvertFromSpecialText(r);
+            string directoryName = System.IO.Path.GetDirectoryName(r);
+            // Creates the parent folder up front so a later write to this path does not fail for a
+            // missing directory.
+            if (System.IO.Directory.Exists(directoryName) == false)
+            {
+                System.IO.Directory.CreateDirectory(directoryName);
+            }
+            return r;
+        }
+
+        /// <summary>
+        /// レートの矢印の表示方法を返す
+        /// </summary>
+        /// <returns>レートの矢印の表示方法</returns>
+        public static RateChangeMode GetRateChangeArrowMode()
+        {
+            // The theme's value is returned as is, so if the theme itself says UseTheme, UseTheme
+            // comes back.
+            if (Global.Configuration.RateChangeArrowMode == RateChangeMode.UseTheme)
+            {
+                return Global.Theme.RateChangeArrowMode;
+            }
+            else
+            {
+                return Global.Configuration.RateChangeArrowMode;
+            }
+        }
+
+        /// <summary>
+        /// 矢印を表示するミリ秒を返す
+        /// </summary>
+        /// <returns>矢印を表示するミリ秒</returns>
+        public static int GetShowArrowMilliseconds()
+        {
+            // Keyed on the arrow mode, not on a separate setting. The duration comes from the same
+            // source, theme or configuration, as the arrow mode.
+            if (Global.Configuration.RateChangeArrowMode == RateChangeMode.UseTheme)
+            {
+                return Global.Theme.ShowArrowMilliseconds;
+            }
+            else
+            {
+                return Global.Configuration.ShowArrowMilliseconds;
+            }
+        }
+
+        /// <summary>
+        /// レートの明滅表示方法を返す
+        /// </summary>
+        /// <returns>レートの明滅表示方法</returns>
+        public static RateChangeMode GetRateChangeFlashingMode()
+        {
+            if (Global.Configuration.RateChangeFlashingMode == RateChangeMode.UseTheme)
+            {
+                return Global.Theme.RateChangeFlashingMode;
+            }
+            else
+            {
+                return Global.Configuration.RateChangeFlashingMode;
+            }
+        }
+
+        /// <summary>
+        /// 明滅を表示するミリ秒を返す
+        /// </summary>
+        /// <returns>明滅を表示するミリ秒</returns>
+        public static int GetShowFlashingMilliseconds()
+        {
+            // Keyed on the flashing mode, so the duration comes from the same source as the
+            // flashing mode.
+            if (Global.Configuration.RateChangeFlashingMode == RateChangeMode.UseTheme)
+            {
+                return Global.Theme.ShowFlashingMilliseconds;
+            }
+            else
+            {
+                return Global.Configuration.ShowFlashingMilliseconds;
+            }
+        }
+
+        /// <summary>
+        /// 数字の区切りを変換して返す
+        /// </summary>
+        /// <param name="value">値</param>
+        /// <returns>変換後の値</returns>
+        public static string ChangeNumberSeparator(this string value)
+        {
+            // Assumes the input is formatted with commas. For example, "1,234,567" becomes
+            // "1234567" under Nothing and "1 234 567" under Space. Comma leaves it unchanged.
+            if (Global.Configuration.NumberSeparator == NumberSeparator.Nothing)
+            {
+                return value.Replace(",", "");
+            }
+            else if (Global.Configuration.NumberSeparator == NumberSeparator.Space)
+            {
+                return value.Replace(",", " ");
+            }
+            else
+            {
+                return value;
+            }
+        }
+
+        /// <summary>
+        /// プラスを表示するかを返す
+        /// </summary>
+        /// <returns>プラスを表示するか</returns>
+        public static bool IsShowPlus()
+        {
+            // Only Visible gives true. Hidden, and UseTheme on the theme side, both mean no plus
+            // sign.
+            if (Global.Configuration.ShowPlusMode == ShowPlusMode.UseTheme)
+            {
+                return Global.Theme.ShowPlusMode == ShowPlusMode.Visible;
+            }
+            else
+            {
+                return Global.Configuration.ShowPlusMode == ShowPlusMode.Visible;
+            }
+        }
+
+        /// <summary>
+        /// プラスを追加して返す
+        /// </summary>
+        /// <param name="value">値</param>
+        /// <returns>変換後の値</returns>
+        public static string AppendPlus(this string value)
+        {
+            // A plus is added only to non-blank text without a minus, and never to "0" or "--".
+            // For example, "1,234" becomes "+1,234", while "-5" and "--" are returned unchanged.
+            if (IsShowPlus() == true && string.IsNullOrWhiteSpace(value) == false && value != "0" && value != "--" && value.Contains("-") == false)
+            {
+                return "+" + value;
+            }
+            else
+            {
+                return value;
+            }
+        }
+
+        /// <summary>
+        /// レートの表示の種類を取得する
+        /// </summary>
+        /// <returns>レートの表示の種類</returns>
+        public static RateShowType GetRateShowType()
+        {
+            // Resolves in two steps. The configuration defers to the theme, and the theme
+            // deferring again falls back to Equality, so UseTheme is never returned from this
+            // branch.
+            if (Global.Configuration.RateShowType == RateShowType.UseTheme)
+            {
+                if (Global.Theme.RateShowType == RateShowType.UseTheme)
+                {
+                    return RateShowType.Equality;
+                }
+                else
+                {
+                    return Global.Theme.RateShowType;
+                }
+            }
+            else
+            {
+                return Global.Configuration.RateShowType;
+            }
+        }
+
+        /// <summary>
+        /// ポジション一覧の表示方法を取得する
+        /// </summary>
+        /// <returns>ポジション一覧の表示方法</returns>
+        public static PositionViewStyle GetPositionViewStyle()
+        {
+            // The same two-step resolution applies. If both the configuration and the theme say
+            // UseTheme, the result is White.
+            if (Global.Configuration.PositionViewStyle == PositionViewStyle.UseTheme)
+            {
+                if (Global.Theme.PositionViewStyle == PositionViewStyle.UseTheme)
+                {
+                    return PositionViewStyle.White;
+                }
+                else
+                {
+                    return Global.Theme.PositionViewStyle;
+                }
+            }
+            else
+            {
+                return Global.Configuration.PositionViewStyle;
+            }
+        }
+    }
+}
