@@ -1,5 +1,5 @@
 using GarroNix.Commons;
-using GarroNix.Commons.Logging;
+using static GarroNix.Commons.Logging;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using Microsoft.Win32;
 
 using GarroNix.Commons;
-using GarroNix.Controls;
-using GarroNix.Configurations;
 
 namespace GarroNix.SpeedMT4
 {

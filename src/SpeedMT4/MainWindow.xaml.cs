@@ -2,22 +2,15 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
-using GarroNix.SpeedMT4.CommSystem;
 using System.Windows.Automation.Peers;
-using GarroNix.SpeedMT4.ExtentionFramework.UIController;
 using System.Media;
 using System.Windows.Media.Animation;
-using GarroNix.SpeedMT4.ExtentionFramework.GlobalCache;
-using GarroNix.SpeedMT4.Logger;
 using System.Collections.Concurrent;
-using GarroNix.SpeedMT4.ExtentionFramework;
 using System.Management;
-using GarroNix.SpeedMT4.SoundReaders;
 using System.Speech.Synthesis;
 using System.Windows.Media.Effects;
 using System.Windows.Interop;
 using System.Xml.Serialization;
-using Exceller;
 using System.Windows.Threading;
 
 namespace GarroNix.SpeedMT4

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Media;
-using GarroNix.Logic;
 using GarroNix.Commons;
 
 namespace GarroNix.SpeedMT4

@@ -1,9 +1,5 @@
 using GarroNix.Commons;
-using GarroNix.Commons.Cryptography;
 using GarroNix.Commons.Forms;
-using GarroNix.Commons.Media;
-using GarroNix.Commons.Mt4;
-using GarroNix.Speedmt4;
 using System;
 using System.Collections.Generic;
 using System.IO;

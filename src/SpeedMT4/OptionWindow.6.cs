@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using IniFile;
-using MT4;
-using Speech.Recognition;
 using System.Media;
-using MouseLocationViewer;
 using System.Windows.Automation;
 
 namespace GarroNix.SpeedMT4

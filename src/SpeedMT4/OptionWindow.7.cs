@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GarroNix.Commons.Settings;
 using GarroNix.Commons;
 
 namespace GarroNix.SpeedMT4

@@ -2,7 +2,6 @@ namespace GarroNix.SpeedMT4 {
 	using System.Windows.Forms;
 	using System.Xml.XPath;
 	using GarroNix.Commons;
-	using GarroNix.Commons.Util;
 
 	/// <summary>
 	/// オプション画面

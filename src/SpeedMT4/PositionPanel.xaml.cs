@@ -10,8 +10,7 @@ using System.Windows.Media;
 using System.ComponentModel;
 using System.Collections;
 using System.Collections.ObjectModel;
-using GarroNix.Commons.Mt4;
-using GarroNix.Commons.Logging;
+using static GarroNix.Commons.Logging;
 
 namespace GarroNix.SpeedMT4
 {

@@ -1,0 +1,150 @@
+// Throwaway placeholders for members the first commit calls and no file holds yet.
+// Each throws NotImplementedException naming the issue that fills it; the issue moves it out into
+// real code, and this file is deleted when it is empty. Nothing here is a finished job.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+
+namespace GarroNix.SpeedMT4
+{
+    public class ExtensionGrid : Grid
+    {
+        public ExtensionItem ExtensionItem { get { throw new NotImplementedException("issue 4"); } }
+        public CheckBox CheckBox { get { throw new NotImplementedException("issue 4"); } }
+        public NumericTextBox NumericTextBox { get { throw new NotImplementedException("issue 4"); } }
+    }
+
+    public class FadeoutImage : Image
+    {
+        public bool IsFadeout { get { throw new NotImplementedException("issue 4"); } }
+        public double FadeoutSpeed { set { throw new NotImplementedException("issue 4"); } }
+        public void StopFadeout() { throw new NotImplementedException("issue 4"); }
+    }
+
+    public class ExtensionPanel : System.Windows.Forms.UserControl
+    {
+        public ExtensionItem ExtensionItem { get { throw new NotImplementedException("issue 8"); } set { throw new NotImplementedException("issue 8"); } }
+        public void SetComboBox(List<string> items) { throw new NotImplementedException("issue 8"); }
+    }
+
+    public class HistoryWindow : Window
+    {
+        public HistoryWindow() { throw new NotImplementedException("issue 9"); }
+    }
+
+    public partial class PositionPanel
+    {
+        internal ListView listView;
+        internal ScrollViewer scrollViewer;
+        public void InitializeComponent() { throw new NotImplementedException("issue 4"); }
+    }
+
+    public partial class OptionWindow
+    {
+        private void InitializeComponentPart4() { throw new NotImplementedException("issue 8"); }
+    }
+
+    public partial class MainWindow
+    {
+        // issue 5: start, terminal, pair, rates, positions, lot, menus, theme, saved state
+        private List<ExtensionGrid> _extensionGridList;
+        private DateTime _rateReaderTime;
+        private DateTime _orderImageTime;
+        private DateTime _openTime;
+        private DateTime _closedTime;
+        private DateTime _orderTime;
+        private bool _bidCloseLock;
+        private bool _dotenLock;
+        private bool _closeLock;
+        private bool _askCloseLock;
+        private bool _rateAlerThrough;
+        private string _currentPair;
+        private VoiceCommand _voiceCommand;
+        public bool WorkOption { get { throw new NotImplementedException("issue 5"); } }
+        private void Window_Loaded(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void Window_Closed(object sender, EventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void Window_Closing(object sender, CancelEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void Window_SizeChanged(object sender, SizeChangedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void topmostMenuItem_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void historyMenuItem_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void optionMenuItem_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void windowResizeMenuItem_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void versionMenuItem_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void testButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void pairButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void lotButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void lotUpButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void lotDownButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void terminalComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void pairComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void button_MouseEnter(object sender, MouseEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void button_MouseLeave(object sender, MouseEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void button2_MouseEnter(object sender, MouseEventArgs e) { throw new NotImplementedException("issue 5"); }
+        private void button2_MouseLeave(object sender, MouseEventArgs e) { throw new NotImplementedException("issue 5"); }
+        public void ChangeEnabled() { throw new NotImplementedException("issue 5"); }
+        public void SetTheme() { throw new NotImplementedException("issue 5"); }
+        public void ExtensionWindowResize() { throw new NotImplementedException("issue 5"); }
+        public void WriteMessage(string message) { throw new NotImplementedException("issue 5"); }
+        public void ShowOrderDialog(string message, MessageBoxImage image) { throw new NotImplementedException("issue 5"); }
+        public void ChangePair(string pair, bool isVoice, bool isSound) { throw new NotImplementedException("issue 5"); }
+        public void ChangeLot(string lotText, bool isVoice, bool isSound) { throw new NotImplementedException("issue 5"); }
+        public void ExtensionToConfig(Configuration config) { throw new NotImplementedException("issue 5"); }
+        public void WindowToConfig(Configuration config) { throw new NotImplementedException("issue 5"); }
+
+        // issue 3: the EA protocol
+        public static string RestoreEscapeText(string text) { throw new NotImplementedException("issue 3"); }
+
+        // issue 6: orders
+        public void RequestOrder(OrderType type, ExtensionItem item, string tickets, bool isQuick, bool isStraddling, bool isFifo, bool isReverse, double price, bool isVoice) { throw new NotImplementedException("issue 6"); }
+        private void bidButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
+        private void askButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
+        private void bidCloseButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
+        private void dotenButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
+        private void closeButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
+        private void askCloseButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
+        private void isLimitCheckBox_Checked(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
+        private void isStopCheckBox_Checked(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
+        private void isTrailingStopCheckBox_Checked(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
+        public void Bid(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void Ask(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void CloseAll(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void Doten(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void Omakase(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void Straddling(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void DoubleUp(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void AllClose(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void QuickAllClose(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void QuickClose(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void StraddlingClose(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void BidCloseAll(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void AskCloseAll(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void QuickDoten(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void Rikaku(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void Songiri(bool useLock) { throw new NotImplementedException("issue 6"); }
+        public void TsuigekiNanpin(bool useLock, bool nanpin, bool tsuigeki) { throw new NotImplementedException("issue 6"); }
+
+        // issue 10: sounds, images, read-aloud and voice trading
+        public FadeoutImage VoiceImage { get { throw new NotImplementedException("issue 10"); } }
+        public static int ComposeVolume(int masterVolume, int itemVolume) { throw new NotImplementedException("issue 10"); }
+        public void PlaySound(SoundType type) { throw new NotImplementedException("issue 10"); }
+        public void PlaySound(SoundType type, bool isSound, string path, int volume) { throw new NotImplementedException("issue 10"); }
+        public void PlaySound(string path, int volume) { throw new NotImplementedException("issue 10"); }
+        public string GetPath(string path, FileType fileType, FileSelectType selectType, string currentPath) { throw new NotImplementedException("issue 10"); }
+        public void SetImage(FadeoutImage image, string path) { throw new NotImplementedException("issue 10"); }
+        public void SetOrderImage(OrderImageType type, bool isImage, string path, double opacity, int seconds) { throw new NotImplementedException("issue 10"); }
+        public void ResetOrderImage() { throw new NotImplementedException("issue 10"); }
+        public void YomiagePosition() { throw new NotImplementedException("issue 10"); }
+        public void YomiageBalanceAndCredit() { throw new NotImplementedException("issue 10"); }
+        public void YomiageRate(OrderType type) { throw new NotImplementedException("issue 10"); }
+        public void YomiagePair() { throw new NotImplementedException("issue 10"); }
+        public void YomiageLot() { throw new NotImplementedException("issue 10"); }
+        public void YomiageProfit() { throw new NotImplementedException("issue 10"); }
+        public void YomiageAccountProfit() { throw new NotImplementedException("issue 10"); }
+        public void YomiageStart() { throw new NotImplementedException("issue 10"); }
+        public void YomiageEnd() { throw new NotImplementedException("issue 10"); }
+        public void YomiageChange(RateReaderType type) { throw new NotImplementedException("issue 10"); }
+    }
+}
