@@ -360,6 +360,107 @@ namespace GarroNix.SpeedMT4
       return list;
     }
 
+    // The EA protocol: what travels in SpeedMT4.Send.<guid>.txt and SpeedMT4.Recive.<guid>.txt
+    // (README, "The EA protocol"). Every request names its kind under KeyRequest; every reply
+    // carries KeyResult and KeyMessage.
+    public const string KeyRequest = "Request";
+    public const string RequestOrder = "Order";
+    public const string RequestStatus = "Status";
+    public const string RequestHistory = "History";
+
+    // An order request.
+    public const string KeyOrderType = "OrderType";
+    public const string KeySymbol = "Symbol";
+    public const string KeyLots = "Lots";
+    public const string KeySlippage = "Slippage";
+    public const string KeyLimitPips = "LimitPips";
+    public const string KeyStopPips = "StopPips";
+    public const string KeyTrailingStopPips = "TrailingStopPips";
+    public const string KeyTrailingLimitPips = "TrailingLimitPips";
+    public const string KeyPrice = "Price";
+    public const string KeyTickets = "Tickets";
+    public const string KeyStreaming = "Streaming";
+    public const string KeyFifo = "Fifo";
+    public const string KeyQuickClose = "QuickClose";
+    public const string KeyStraddlingClose = "StraddlingClose";
+    public const string KeyExtension = "Extension";
+    /// <summary>
+    /// "Extension.<item name>=<value>": one line for each extension item marked SendTerminal.
+    /// </summary>
+    public const string PrefixExtension = "Extension.";
+
+    // A status request: the symbols shown, and the names of the Info items the EA fills.
+    public const string KeySymbols = "Symbols";
+    public const string KeyInfoNames = "InfoNames";
+
+    // The reply.
+    public const string KeyResult = "Result";
+    public const string ResultSuccess = "Success";
+    public const string ResultFailure = "Failure";
+    public const string KeyMessage = "Message";
+    /// <summary>
+    /// "Bid.<symbol>", "Ask.<symbol>", "Point.<symbol>", "Spread.<symbol>" (in points) for each
+    /// symbol of the status request.
+    /// </summary>
+    public const string PrefixBid = "Bid.";
+    public const string PrefixAsk = "Ask.";
+    public const string PrefixPoint = "Point.";
+    public const string PrefixSpread = "Spread.";
+    /// <summary>
+    /// "Info.<item name>=<text>": the value of each Info item named in KeyInfoNames.
+    /// </summary>
+    public const string PrefixInfo = "Info.";
+    public const string KeyServerTime = "ServerTime";
+    public const string KeyPositionCount = "PositionCount";
+    /// <summary>
+    /// "Position.<n>" (n from 0): one open position as the PositionFields, escaped and joined by
+    /// commas.
+    /// </summary>
+    public const string PrefixPosition = "Position.";
+    public static readonly string[] PositionFields = {
+      "Ticket", "OpenTime", "OrderType", "Lots", "Symbol", "Price", "StopLos", "TakeProfit",
+      "ClosePrice", "Commission", "Swap", "Profit", "Comment", "MagicNumber", "TrailingStop",
+      "TrailingLimit", "Spread", "Pips" };
+
+    /// <summary>
+    /// The escape rule of history rows, position rows and messages: '&' is written as "&amp;", ','
+    /// as "&#44;" and a line break as "&#10;", so a field never splits a row or a key=value line.
+    /// MainWindow.RestoreEscapeText is its reverse.
+    /// </summary>
+    public static string EscapeText(string text)
+    {
+      if (text == null) return null;
+      return text.Replace("&", "&amp;").Replace(",", "&#44;").Replace("\r", "").Replace("\n", "&#10;");
+    }
+
+    /// <summary>
+    /// Sends one request, then waits for its reply: the reply file is looked for every
+    /// IntervalMillisecond until TimeoutSecond has passed. Returns the reply's keys, or null when
+    /// nothing could be sent or no reply came in time (both are logged).
+    /// </summary>
+    public static Dictionary<string, string> Request(TerminalInfo terminal, Dictionary<string, string> request)
+    {
+      var id = Send(terminal, Serialize(request));
+      if (id == null) return null;
+      var limit = System.DateTime.Now + System.TimeSpan.FromSeconds(Global.Configuration.TimeoutSecond);
+      while (System.DateTime.Now < limit)
+      {
+        System.Threading.Thread.Sleep(Global.Configuration.IntervalMillisecond);
+        var data = Receive(terminal, id);
+        if (data != null) return Deserialize(data);
+      }
+      Log.Write(string.Format("MT4からの応答がありませんでした。({0})", GetText(request, KeyRequest)));
+      return null;
+    }
+
+    /// <summary>
+    /// True when the reply exists and says Success.
+    /// </summary>
+    public static bool IsSuccess(Dictionary<string, string> reply)
+    {
+      return reply != null && GetText(reply, KeyResult) == ResultSuccess;
+    }
+
     /// <summary>
     /// Only the exact value "Unicode" selects UTF-16; every other value, and a null terminal, uses
     /// Shift_JIS.

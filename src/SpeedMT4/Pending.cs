@@ -93,9 +93,21 @@ namespace GarroNix.SpeedMT4
         public void ChangeLot(string lotText, bool isVoice, bool isSound) { throw new NotImplementedException("issue 5"); }
         public void ExtensionToConfig(Configuration config) { throw new NotImplementedException("issue 5"); }
         public void WindowToConfig(Configuration config) { throw new NotImplementedException("issue 5"); }
+        // true when a terminal is chosen, its polling file is live and its EA may take orders
+        public bool IsConnected() { throw new NotImplementedException("issue 5"); }
 
-        // issue 3: the EA protocol
-        public static string RestoreEscapeText(string text) { throw new NotImplementedException("issue 3"); }
+        // issue 7: extension items. Issue 5 calls Initialize at load and after options, Save when
+        // closing, Update after every status tick; Append adds the InfoNames to a status request
+        // (issue 5) and the SendTerminal values to an order request (issue 6).
+        private void InitializeExtensionGrids() { throw new NotImplementedException("issue 7"); }
+        private void SaveExtensionGrids() { throw new NotImplementedException("issue 7"); }
+        private void UpdateExtensionGrids() { throw new NotImplementedException("issue 7"); }
+        private void AppendExtensionRequest(Dictionary<string, string> request) { throw new NotImplementedException("issue 7"); }
+
+        // issue 11: commands to a running copy. Issue 5 calls Initialize at load, Dispose when closing.
+        private void InitializeCommand() { throw new NotImplementedException("issue 11"); }
+        private void DisposeCommand() { throw new NotImplementedException("issue 11"); }
+
 
         // issue 6: orders
         public void RequestOrder(OrderType type, ExtensionItem item, string tickets, bool isQuick, bool isStraddling, bool isFifo, bool isReverse, double price, bool isVoice) { throw new NotImplementedException("issue 6"); }
@@ -146,5 +158,11 @@ namespace GarroNix.SpeedMT4
         public void YomiageStart() { throw new NotImplementedException("issue 10"); }
         public void YomiageEnd() { throw new NotImplementedException("issue 10"); }
         public void YomiageChange(RateReaderType type) { throw new NotImplementedException("issue 10"); }
+        // Issue 5 calls RateReaderTick on every rate tick; UpdateVoiceCommand and SetBackgroundImage
+        // at load and after options; DisposeVoiceCommand when closing.
+        private void RateReaderTick() { throw new NotImplementedException("issue 10"); }
+        private void UpdateVoiceCommand() { throw new NotImplementedException("issue 10"); }
+        private void DisposeVoiceCommand() { throw new NotImplementedException("issue 10"); }
+        private void SetBackgroundImage() { throw new NotImplementedException("issue 10"); }
     }
 }
