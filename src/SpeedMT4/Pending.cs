@@ -10,20 +10,6 @@ using System.Windows.Input;
 
 namespace GarroNix.SpeedMT4
 {
-    public class ExtensionGrid : Grid
-    {
-        public ExtensionItem ExtensionItem { get { throw new NotImplementedException("issue 4"); } }
-        public CheckBox CheckBox { get { throw new NotImplementedException("issue 4"); } }
-        public NumericTextBox NumericTextBox { get { throw new NotImplementedException("issue 4"); } }
-    }
-
-    public class FadeoutImage : Image
-    {
-        public bool IsFadeout { get { throw new NotImplementedException("issue 4"); } }
-        public double FadeoutSpeed { set { throw new NotImplementedException("issue 4"); } }
-        public void StopFadeout() { throw new NotImplementedException("issue 4"); }
-    }
-
     public class ExtensionPanel : System.Windows.Forms.UserControl
     {
         public ExtensionItem ExtensionItem { get { throw new NotImplementedException("issue 8"); } set { throw new NotImplementedException("issue 8"); } }
@@ -33,13 +19,6 @@ namespace GarroNix.SpeedMT4
     public class HistoryWindow : Window
     {
         public HistoryWindow() { throw new NotImplementedException("issue 9"); }
-    }
-
-    public partial class PositionPanel
-    {
-        internal ListView listView;
-        internal ScrollViewer scrollViewer;
-        public void InitializeComponent() { throw new NotImplementedException("issue 4"); }
     }
 
     public partial class OptionWindow
