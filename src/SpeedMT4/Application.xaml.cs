@@ -15,6 +15,9 @@ namespace GarroNix.SpeedMT4
 
         public static bool DisabledPosition = false;
 
+        //共有メモリ名(/CT)。実行中のコピーはこの名前でコマンドを受ける。
+        public static string ShareId = null;
+
         private void Application_Startup(object sender, StartupEventArgs e)
         {
             bool? enabledLogging = null;
@@ -88,7 +91,7 @@ namespace GarroNix.SpeedMT4
                     if (i < e.Args.Length - 1)
                     {
                         i++;
-                        shareId = e.Args[i];
+                        ShareId = shareId = e.Args[i];
                     }
                 }
                 else if (arg.Equals("/?"))

@@ -13,6 +13,9 @@ namespace GarroNix.SpeedMT4
         //  選択中のターミナル（未選択は TerminalInfo.Empty）
         private TerminalInfo _terminal = TerminalInfo.Empty;
 
+        //  選択中のターミナル（履歴ウィンドウが読む）
+        internal TerminalInfo Terminal { get { return _terminal; } }
+
         //  最後に受信した状態（null は未受信）
         private Dictionary<string, string> _status;
 

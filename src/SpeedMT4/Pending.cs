@@ -30,11 +30,6 @@ namespace GarroNix.SpeedMT4
         public void SetComboBox(List<string> items) { throw new NotImplementedException("issue 8"); }
     }
 
-    public class HistoryWindow : Window
-    {
-        public HistoryWindow() { throw new NotImplementedException("issue 9"); }
-    }
-
     public partial class PositionPanel
     {
         internal ListView listView;
@@ -103,10 +98,6 @@ namespace GarroNix.SpeedMT4
         private void SaveExtensionGrids() { throw new NotImplementedException("issue 7"); }
         private void UpdateExtensionGrids() { throw new NotImplementedException("issue 7"); }
         private void AppendExtensionRequest(Dictionary<string, string> request) { throw new NotImplementedException("issue 7"); }
-
-        // issue 11: commands to a running copy. Issue 5 calls Initialize at load, Dispose when closing.
-        private void InitializeCommand() { throw new NotImplementedException("issue 11"); }
-        private void DisposeCommand() { throw new NotImplementedException("issue 11"); }
 
 
         // issue 6: orders
