@@ -12,9 +12,12 @@ namespace GarroNix.SpeedMT4
 {
     public class ExtensionGrid : Grid
     {
-        public ExtensionItem ExtensionItem { get { throw new NotImplementedException("issue 4"); } }
+        public ExtensionItem ExtensionItem { get { throw new NotImplementedException("issue 4"); } set { throw new NotImplementedException("issue 4"); } }
         public CheckBox CheckBox { get { throw new NotImplementedException("issue 4"); } }
         public NumericTextBox NumericTextBox { get { throw new NotImplementedException("issue 4"); } }
+        public Button Button { get { throw new NotImplementedException("issue 4"); } }
+        public TextBox TextBox { get { throw new NotImplementedException("issue 4"); } }
+        public void SetContent(string text) { throw new NotImplementedException("issue 4"); }
     }
 
     public class FadeoutImage : Image
@@ -95,14 +98,6 @@ namespace GarroNix.SpeedMT4
         public void WindowToConfig(Configuration config) { throw new NotImplementedException("issue 5"); }
         // true when a terminal is chosen, its polling file is live and its EA may take orders
         public bool IsConnected() { throw new NotImplementedException("issue 5"); }
-
-        // issue 7: extension items. Issue 5 calls Initialize at load and after options, Save when
-        // closing, Update after every status tick; Append adds the InfoNames to a status request
-        // (issue 5) and the SendTerminal values to an order request (issue 6).
-        private void InitializeExtensionGrids() { throw new NotImplementedException("issue 7"); }
-        private void SaveExtensionGrids() { throw new NotImplementedException("issue 7"); }
-        private void UpdateExtensionGrids() { throw new NotImplementedException("issue 7"); }
-        private void AppendExtensionRequest(Dictionary<string, string> request) { throw new NotImplementedException("issue 7"); }
 
         // issue 11: commands to a running copy. Issue 5 calls Initialize at load, Dispose when closing.
         private void InitializeCommand() { throw new NotImplementedException("issue 11"); }
