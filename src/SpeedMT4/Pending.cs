@@ -70,13 +70,6 @@ namespace GarroNix.SpeedMT4
         // true when a terminal is chosen, its polling file is live and its EA may take orders
         public bool IsConnected() { throw new NotImplementedException("issue 5"); }
 
-        // issue 7: extension items. Issue 5 calls Initialize at load and after options, Save when
-        // closing, Update after every status tick; Append adds the InfoNames to a status request
-        // (issue 5) and the SendTerminal values to an order request (issue 6).
-        private void InitializeExtensionGrids() { throw new NotImplementedException("issue 7"); }
-        private void SaveExtensionGrids() { throw new NotImplementedException("issue 7"); }
-        private void UpdateExtensionGrids() { throw new NotImplementedException("issue 7"); }
-        private void AppendExtensionRequest(Dictionary<string, string> request) { throw new NotImplementedException("issue 7"); }
 
 
         // issue 6: orders
