@@ -64,6 +64,8 @@ namespace GarroNix.SpeedMT4
       var list = new List<TerminalInfo>();
       // The trailing backslash makes the folder listing run on the common path itself.
       var dirTerminal = GetTerminalPath() + @"\";
+      // No common folder yet (no terminal has run the EA): no terminal.
+      if (!Directory.Exists(dirTerminal)) return list;
       var dirs = Directory.GetDirectories(dirTerminal);
       foreach (var dir in dirs)
       {
@@ -421,6 +423,12 @@ namespace GarroNix.SpeedMT4
       "Ticket", "OpenTime", "OrderType", "Lots", "Symbol", "Price", "StopLos", "TakeProfit",
       "ClosePrice", "Commission", "Swap", "Profit", "Comment", "MagicNumber", "TrailingStop",
       "TrailingLimit", "Spread", "Pips" };
+    /// <summary>
+    /// The OrderType field of a position or history row; an unset stop, limit or trailing value is
+    /// "--".
+    /// </summary>
+    public const string PositionBuy = "buy";
+    public const string PositionSell = "sell";
 
     /// <summary>
     /// The escape rule of history rows, position rows and messages: '&' is written as "&amp;", ','
@@ -436,7 +444,8 @@ namespace GarroNix.SpeedMT4
     /// <summary>
     /// Sends one request, then waits for its reply: the reply file is looked for every
     /// IntervalMillisecond until TimeoutSecond has passed. Returns the reply's keys, or null when
-    /// nothing could be sent or no reply came in time (both are logged).
+    /// nothing could be sent or no reply came in time (both are logged; an unanswered request file
+    /// is deleted).
     /// </summary>
     public static Dictionary<string, string> Request(TerminalInfo terminal, Dictionary<string, string> request)
     {
@@ -450,6 +459,15 @@ namespace GarroNix.SpeedMT4
         if (data != null) return Deserialize(data);
       }
       Log.Write(string.Format("MT4からの応答がありませんでした。({0})", GetText(request, KeyRequest)));
+      // The unanswered request is withdrawn, so that an EA coming back late cannot still carry out
+      // an order the caller has reported as failed.
+      try
+      {
+        File.Delete(FileUtility.AppendLastFolder(string.Format("SpeedMT4.Send.{0}.txt", id), GetTerminalFilesPath(terminal.ID)));
+      }
+      catch
+      {
+      }
       return null;
     }
 
