@@ -9,9 +9,6 @@ using System.Threading;
 using GarroNix.SpeedMT4;
 using Xunit;
 
-// Global.Configuration is one static that every test sets: tests must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 static class TestFolder
 {
     public static string Create()
