@@ -22,6 +22,8 @@ namespace GarroNix.SpeedMT4
         public bool IsFadeout { get { throw new NotImplementedException("issue 4"); } }
         public double FadeoutSpeed { set { throw new NotImplementedException("issue 4"); } }
         public void StopFadeout() { throw new NotImplementedException("issue 4"); }
+        // issue 10 starts the fade when an order image's seconds or the voice command time are over
+        public void StartFadeout() { throw new NotImplementedException("issue 4"); }
     }
 
     public class ExtensionPanel : System.Windows.Forms.UserControl
@@ -137,32 +139,5 @@ namespace GarroNix.SpeedMT4
         public void Rikaku(bool useLock) { throw new NotImplementedException("issue 6"); }
         public void Songiri(bool useLock) { throw new NotImplementedException("issue 6"); }
         public void TsuigekiNanpin(bool useLock, bool nanpin, bool tsuigeki) { throw new NotImplementedException("issue 6"); }
-
-        // issue 10: sounds, images, read-aloud and voice trading
-        public FadeoutImage VoiceImage { get { throw new NotImplementedException("issue 10"); } }
-        public static int ComposeVolume(int masterVolume, int itemVolume) { throw new NotImplementedException("issue 10"); }
-        public void PlaySound(SoundType type) { throw new NotImplementedException("issue 10"); }
-        public void PlaySound(SoundType type, bool isSound, string path, int volume) { throw new NotImplementedException("issue 10"); }
-        public void PlaySound(string path, int volume) { throw new NotImplementedException("issue 10"); }
-        public string GetPath(string path, FileType fileType, FileSelectType selectType, string currentPath) { throw new NotImplementedException("issue 10"); }
-        public void SetImage(FadeoutImage image, string path) { throw new NotImplementedException("issue 10"); }
-        public void SetOrderImage(OrderImageType type, bool isImage, string path, double opacity, int seconds) { throw new NotImplementedException("issue 10"); }
-        public void ResetOrderImage() { throw new NotImplementedException("issue 10"); }
-        public void YomiagePosition() { throw new NotImplementedException("issue 10"); }
-        public void YomiageBalanceAndCredit() { throw new NotImplementedException("issue 10"); }
-        public void YomiageRate(OrderType type) { throw new NotImplementedException("issue 10"); }
-        public void YomiagePair() { throw new NotImplementedException("issue 10"); }
-        public void YomiageLot() { throw new NotImplementedException("issue 10"); }
-        public void YomiageProfit() { throw new NotImplementedException("issue 10"); }
-        public void YomiageAccountProfit() { throw new NotImplementedException("issue 10"); }
-        public void YomiageStart() { throw new NotImplementedException("issue 10"); }
-        public void YomiageEnd() { throw new NotImplementedException("issue 10"); }
-        public void YomiageChange(RateReaderType type) { throw new NotImplementedException("issue 10"); }
-        // Issue 5 calls RateReaderTick on every rate tick; UpdateVoiceCommand and SetBackgroundImage
-        // at load and after options; DisposeVoiceCommand when closing.
-        private void RateReaderTick() { throw new NotImplementedException("issue 10"); }
-        private void UpdateVoiceCommand() { throw new NotImplementedException("issue 10"); }
-        private void DisposeVoiceCommand() { throw new NotImplementedException("issue 10"); }
-        private void SetBackgroundImage() { throw new NotImplementedException("issue 10"); }
     }
 }

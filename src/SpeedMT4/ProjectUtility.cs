@@ -279,5 +279,75 @@ namespace GarroNix.SpeedMT4
                 return Global.Configuration.PositionViewStyle;
             }
         }
+
+        /// <summary>
+        /// 音量を合成する
+        /// </summary>
+        /// <param name="masterVolume">全体の音量(%)</param>
+        /// <param name="itemVolume">音ごとの音量(%)</param>
+        /// <returns>鳴らす音量(%)</returns>
+        public static int ComposeVolume(int masterVolume, int itemVolume)
+        {
+            // Both are percentages, so the sound's own volume scales the master volume: 50 and
+            // 100 give 50, 50 and 50 give 25.
+            return masterVolume * itemVolume / 100;
+        }
+
+        /// <summary>
+        /// The extensions each FileType stands for, the same as the option window's file
+        /// selectors filter ("オーディオ ファイル" and "画像 ファイル").
+        /// </summary>
+        private static readonly string[] SoundExtensions = { ".wav", ".wma", ".mp3", ".mid", ".midi" };
+        private static readonly string[] ImageExtensions = { ".png", ".gif", ".jpg", ".jpeg", ".bmp" };
+
+        /// <summary>
+        /// ファイルまたはフォルダから鳴らす音・表示する画像のファイルを選ぶ
+        /// </summary>
+        /// <param name="path">ファイルまたはフォルダのパス</param>
+        /// <param name="fileType">ファイルの種類</param>
+        /// <param name="selectType">フォルダから選ぶ方法</param>
+        /// <param name="currentPath">今のファイル(無ければnull)</param>
+        /// <returns>ファイルのパス(フォルダに該当ファイルが無ければnull)</returns>
+        public static string SelectFile(string path, FileType fileType, FileSelectType selectType, string currentPath)
+        {
+            // Anything but an existing folder is taken as the file itself, so a file path comes
+            // back unchanged, and so does an empty or missing one.
+            if (string.IsNullOrEmpty(path) || !System.IO.Directory.Exists(path))
+            {
+                return path;
+            }
+
+            string[] extensions = fileType == FileType.Sound ? SoundExtensions : ImageExtensions;
+            var files = System.IO.Directory.GetFiles(path)
+                .Where(p => extensions.Contains(System.IO.Path.GetExtension(p).ToLowerInvariant()))
+                .OrderBy(p => p, StringComparer.OrdinalIgnoreCase)
+                .ToList();
+            if (files.Count == 0)
+            {
+                return null;
+            }
+
+            // -1 when there is no current file or it is not in this folder.
+            int current = files.FindIndex(p => string.Equals(p, currentPath, StringComparison.OrdinalIgnoreCase));
+
+            if (selectType == FileSelectType.Order)
+            {
+                // The file after the current one in name order, back to the first after the last;
+                // the first when there is no current one.
+                return files[(current + 1) % files.Count];
+            }
+            else if (selectType == FileSelectType.Random2 && current >= 0 && files.Count > 1)
+            {
+                // Any file but the current one: draw among the others and step over the current
+                // index.
+                int index = RandomUtility.Next(0, files.Count - 1);
+                return files[index >= current ? index + 1 : index];
+            }
+            else
+            {
+                // Random1, and Random2 when there is nothing to avoid.
+                return files[RandomUtility.Next(0, files.Count)];
+            }
+        }
     }
 }
