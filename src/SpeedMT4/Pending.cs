@@ -108,36 +108,6 @@ namespace GarroNix.SpeedMT4
         private void InitializeCommand() { throw new NotImplementedException("issue 11"); }
         private void DisposeCommand() { throw new NotImplementedException("issue 11"); }
 
-
-        // issue 6: orders
-        public void RequestOrder(OrderType type, ExtensionItem item, string tickets, bool isQuick, bool isStraddling, bool isFifo, bool isReverse, double price, bool isVoice) { throw new NotImplementedException("issue 6"); }
-        private void bidButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
-        private void askButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
-        private void bidCloseButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
-        private void dotenButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
-        private void closeButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
-        private void askCloseButton_Click(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
-        private void isLimitCheckBox_Checked(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
-        private void isStopCheckBox_Checked(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
-        private void isTrailingStopCheckBox_Checked(object sender, RoutedEventArgs e) { throw new NotImplementedException("issue 6"); }
-        public void Bid(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void Ask(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void CloseAll(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void Doten(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void Omakase(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void Straddling(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void DoubleUp(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void AllClose(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void QuickAllClose(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void QuickClose(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void StraddlingClose(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void BidCloseAll(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void AskCloseAll(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void QuickDoten(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void Rikaku(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void Songiri(bool useLock) { throw new NotImplementedException("issue 6"); }
-        public void TsuigekiNanpin(bool useLock, bool nanpin, bool tsuigeki) { throw new NotImplementedException("issue 6"); }
-
         // issue 10: sounds, images, read-aloud and voice trading
         public FadeoutImage VoiceImage { get { throw new NotImplementedException("issue 10"); } }
         public static int ComposeVolume(int masterVolume, int itemVolume) { throw new NotImplementedException("issue 10"); }

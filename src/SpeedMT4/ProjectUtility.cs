@@ -279,5 +279,83 @@ namespace GarroNix.SpeedMT4
                 return Global.Configuration.PositionViewStyle;
             }
         }
+
+        /// <summary>
+        /// 決済パネルのロックで止められているかを返す
+        /// </summary>
+        /// <remarks>
+        /// A lock box locks whatever its button does: closeButton shows FirstButton, dotenButton
+        /// SecondButton, bidCloseButton LeftButton and askCloseButton RightButton. A function on
+        /// no locked button is free; Nothing is never locked.
+        /// </remarks>
+        public static bool IsOrderButtonLocked(Configuration config, OrderButtonType type, bool closeLock, bool dotenLock, bool bidCloseLock, bool askCloseLock)
+        {
+            if (type == OrderButtonType.Nothing)
+            {
+                return false;
+            }
+
+            return (config.FirstButton == type && closeLock)
+                || (config.SecondButton == type && dotenLock)
+                || (config.LeftButton == type && bidCloseLock)
+                || (config.RightButton == type && askCloseLock);
+        }
+
+        /// <summary>
+        /// 追撃・ナンピンを判定する
+        /// </summary>
+        /// <remarks>
+        /// 追撃 adds to a position in profit and ナンピン to one in loss; each is refused (Nothing)
+        /// otherwise, unless IsTsuigekiNanpinDoNotJudge. 追撃ナンピン (both flags false) always adds
+        /// and is named by the profit: Tsuigeki above 0, Nanpin below, TsuigekiNanpin at 0.
+        /// </remarks>
+        public static OrderButtonType JudgeTsuigekiNanpin(Configuration config, double profit, bool nanpin, bool tsuigeki)
+        {
+            if (nanpin)
+            {
+                return (config.IsTsuigekiNanpinDoNotJudge || profit < 0) ? OrderButtonType.Nanpin : OrderButtonType.Nothing;
+            }
+            else if (tsuigeki)
+            {
+                return (config.IsTsuigekiNanpinDoNotJudge || profit > 0) ? OrderButtonType.Tsuigeki : OrderButtonType.Nothing;
+            }
+            else if (profit > 0)
+            {
+                return OrderButtonType.Tsuigeki;
+            }
+            else if (profit < 0)
+            {
+                return OrderButtonType.Nanpin;
+            }
+            else
+            {
+                return OrderButtonType.TsuigekiNanpin;
+            }
+        }
+
+        /// <summary>
+        /// ポジションの取引種別から売買を返す
+        /// </summary>
+        /// <remarks>
+        /// The EA's OrderType of a position: "Buy" / "買" is long, "Sell" / "売" short (case and
+        /// trailing text ignored, so "buy" and "買ポジション" count); anything else is NotSet.
+        /// </remarks>
+        public static ShortLong GetShortLong(string orderType)
+        {
+            var text = (orderType ?? "").Trim();
+
+            if (text.StartsWith("buy", StringComparison.OrdinalIgnoreCase) || text.StartsWith("買"))
+            {
+                return ShortLong.Long;
+            }
+            else if (text.StartsWith("sell", StringComparison.OrdinalIgnoreCase) || text.StartsWith("売"))
+            {
+                return ShortLong.Short;
+            }
+            else
+            {
+                return ShortLong.NotSet;
+            }
+        }
     }
 }

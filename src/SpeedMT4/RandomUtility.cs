@@ -173,6 +173,60 @@ namespace GarroNix.SpeedMT4
 
 		#endregion
 
+		#region おまかせ
+
+		/// <summary>
+		/// おまかせの注文を発生頻度で選ぶ。
+		/// The table follows the option window: no position (Omakase0), one side held (Omakase1
+		/// without straddling, Omakase3 with it), both sides held (Omakase2 / Omakase4). Nanpin adds
+		/// to the side held; 部分決済 (Omakase1Close) and 逆ポジる (Omakase3Reverse) order the other
+		/// side, which nets or straddles as the straddling box says. With IsOmakaseLotZero and a lot
+		/// of 0, ロング, ショート, ナンピン, 部分決済 and 逆ポジる get 0. Nothing when every score is 0.
+		/// </summary>
+		public static OmakaseType Omakase(Configuration config, bool isStraddling, bool hasLong, bool hasShort, bool isLotZero)
+		{
+			var list = new System.Collections.Generic.List<Tuple<int, int>>();
+			var zero = config.IsOmakaseLotZero && isLotZero;
+
+			Action<OmakaseType, int> add = (type, score) =>
+			{
+				if (score > 0) list.Add(Tuple.Create((int)type, score));
+			};
+
+			if (!hasLong && !hasShort)
+			{
+				add(OmakaseType.Yousumi, config.Omakase0YousumiScore);
+				add(OmakaseType.Long, zero ? 0 : config.Omakase0LongScore);
+				add(OmakaseType.Short, zero ? 0 : config.Omakase0ShortScore);
+			}
+			else if (hasLong && hasShort)
+			{
+				add(OmakaseType.Yousumi, isStraddling ? config.Omakase4YousumiScore : config.Omakase2YousumiScore);
+				add(OmakaseType.Long, zero ? 0 : (isStraddling ? config.Omakase4LongScore : config.Omakase2LongScore));
+				add(OmakaseType.Short, zero ? 0 : (isStraddling ? config.Omakase4ShortScore : config.Omakase2ShortScore));
+				add(OmakaseType.LongCloseAll, isStraddling ? config.Omakase4LongCloseAllScore : config.Omakase2LongCloseAllScore);
+				add(OmakaseType.ShortCloseAll, isStraddling ? config.Omakase4ShortCloseAllScore : config.Omakase2ShortCloseAllScore);
+				add(OmakaseType.CloseAll, isStraddling ? config.Omakase4CloseAllScore : config.Omakase2CloseAllScore);
+			}
+			else
+			{
+				var same = hasLong ? OmakaseType.Long : OmakaseType.Short;
+				var other = hasLong ? OmakaseType.Short : OmakaseType.Long;
+				add(OmakaseType.Yousumi, isStraddling ? config.Omakase3YousumiScore : config.Omakase1YousumiScore);
+				add(OmakaseType.Long, zero ? 0 : (isStraddling ? config.Omakase3LongScore : config.Omakase1LongScore));
+				add(OmakaseType.Short, zero ? 0 : (isStraddling ? config.Omakase3ShortScore : config.Omakase1ShortScore));
+				add(same, zero ? 0 : (isStraddling ? config.Omakase3NanpinScore : config.Omakase1NanpinScore));
+				add(other, zero ? 0 : (isStraddling ? config.Omakase3ReverseScore : config.Omakase1CloseScore));
+				add(OmakaseType.CloseAll, isStraddling ? config.Omakase3CloseAllScore : config.Omakase1CloseAllScore);
+				add(OmakaseType.Doten, isStraddling ? config.Omakase3DotenScore : config.Omakase1DotenScore);
+			}
+
+			// FromTuple gives -1 (Nothing) for an empty list.
+			return (OmakaseType)FromTuple(list);
+		}
+
+		#endregion
+
 	}
 
 }
