@@ -413,6 +413,7 @@ namespace GarroNix.SpeedMT4
 
         public void Bid(bool useLock)
         {
+            // Bid and Ask sit on no close-panel button, so no lock applies to them.
             // リバースモードでは売買が入れ替わる
             RequestNewOrder(Global.Configuration.ReverseMode ? OrderType.Ask : OrderType.Bid, straddlingCheckBox.IsChecked == true, double.MinValue);
         }
