@@ -484,15 +484,6 @@ namespace GarroNix.SpeedMT4
             return profit;
         }
 
-        //  表示用の数字を読む（区切り・"+" を除く。読めなければ 0）
-        private static double ParseNumber(string text)
-        {
-            double value;
-            if (text != null && double.TryParse(text.Replace(",", "").Replace(" ", ""), NumberStyles.Float, CultureInfo.InvariantCulture, out value))
-                return value;
-            return 0;
-        }
-
 
 
         //  [拡張項目：損益決済]

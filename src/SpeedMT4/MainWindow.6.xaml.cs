@@ -373,7 +373,7 @@ namespace GarroNix.SpeedMT4
 
             var texts = positions
                 .GroupBy(p => p.OrderType)
-                .Select(g => g.Key + FormatNumber(g.Sum(p => ParseNumber(p.Lots))) + "ロット");
+                .Select(g => g.Key + FormatYomiageNumber(g.Sum(p => ParseNumber(p.Lots))) + "ロット");
             Yomiage("ポジション" + string.Join("、", texts));
         }
 
@@ -432,7 +432,7 @@ namespace GarroNix.SpeedMT4
             decimal? lot = lotNumericTextBox.Value;
             if (lot.HasValue)
             {
-                Yomiage("ロット数" + FormatNumber((double)lot.Value));
+                Yomiage("ロット数" + FormatYomiageNumber((double)lot.Value));
             }
             else
             {
@@ -459,7 +459,7 @@ namespace GarroNix.SpeedMT4
                     profit += ParseNumber(position.Commission);
                 }
             }
-            Yomiage("損益" + FormatNumber(profit));
+            Yomiage("損益" + FormatYomiageNumber(profit));
         }
 
         /// <summary>
@@ -661,7 +661,7 @@ namespace GarroNix.SpeedMT4
         }
 
         //  読み上げる数値（小数は2桁まで、区切りなし）
-        private static string FormatNumber(double value)
+        private static string FormatYomiageNumber(double value)
         {
             return Math.Round(value, 2).ToString("0.##", CultureInfo.InvariantCulture);
         }
