@@ -385,6 +385,15 @@ namespace GarroNix.SpeedMT4
     public const string KeyFifo = "Fifo";
     public const string KeyQuickClose = "QuickClose";
     public const string KeyStraddlingClose = "StraddlingClose";
+    /// <summary>
+    /// true: a new order is held beside the opposite positions (両建). false: the EA first closes
+    /// the pair's opposite positions (in Fifo order) and opens only what is left.
+    /// </summary>
+    public const string KeyStraddling = "Straddling";
+    /// <summary>
+    /// Netting accounts: a new order without limit / stop cancels the existing ones.
+    /// </summary>
+    public const string KeyNettingLimitStopCancel = "NettingLimitStopCancel";
     public const string KeyExtension = "Extension";
     /// <summary>
     /// "Extension.<item name>=<value>": one line for each extension item marked SendTerminal.

@@ -13,13 +13,6 @@ namespace GarroNix.SpeedMT4
         //  [注文]
         //*****************************************************************
 
-        //  両建: true なら新規注文を反対のポジションと並べて持つ。false なら EA が反対の
-        //  ポジションから(Fifo の順に)決済し、残りを新規にする。
-        private const string KeyStraddling = "Straddling";
-
-        //  MT5 のネッティングで指値・逆指のない新規注文のとき、既存の指値・逆指を取り消す
-        private const string KeyNettingLimitStopCancel = "NettingLimitStopCancel";
-
         //  応答待ち（DoEvents の間に押された注文は受けない）
         private bool _isOrdering = false;
 
@@ -124,7 +117,7 @@ namespace GarroNix.SpeedMT4
                 if (isTrailingLimitCheckBox.IsChecked == true)
                     request[CommunicationUtility.KeyTrailingLimitPips] = FormatNumber(GetOrderPips("[トレーリングリミット入力]", Global.Configuration.TrailingLimitPips));
 
-                request[KeyNettingLimitStopCancel] = BoolText(Global.Configuration.IsNettingModeLimitStopCancel);
+                request[CommunicationUtility.KeyNettingLimitStopCancel] = BoolText(Global.Configuration.IsNettingModeLimitStopCancel);
             }
 
             //  選択ポジションの変更値（右パネル：指値・逆指は pips か価格、トレーリングは pips）
@@ -168,7 +161,7 @@ namespace GarroNix.SpeedMT4
             request[CommunicationUtility.KeyFifo] = BoolText(isFifo);
             request[CommunicationUtility.KeyQuickClose] = BoolText(isQuickClose);
             request[CommunicationUtility.KeyStraddlingClose] = BoolText(isStraddlingClose);
-            request[KeyStraddling] = BoolText(isStraddling);
+            request[CommunicationUtility.KeyStraddling] = BoolText(isStraddling);
 
             if (type == OrderType.Extension && item != null)
             {

@@ -215,7 +215,19 @@ static class Program
             case "Ask":
                 if (symbol == null) return Failure("通貨ペアがありません。(" + symbolName + ")");
                 if (lots <= 0) return Failure("ロット数が正しくありません。(" + Get(request, "Lots") + ")");
-                opened.Add(Open(symbol, type == "Ask", lots, request));
+                // Without straddling (両建なし) the order first closes whole opposite positions of
+                // the pair, oldest first unless Fifo is false, and opens only what is left.
+                if (Get(request, "Straddling") == "false")
+                {
+                    var opposite = mine.Where(p => p.Buy != (type == "Ask"));
+                    foreach (var p in Get(request, "Fifo") == "false" ? opposite.Reverse() : opposite)
+                    {
+                        if (p.Lots > lots + 1e-9) break;
+                        closed.Add(p);
+                        lots -= p.Lots;
+                    }
+                }
+                if (lots > 1e-9) opened.Add(Open(symbol, type == "Ask", Math.Round(lots, 2), request));
                 break;
             case "CloseAll":
                 closed.AddRange(mine);
