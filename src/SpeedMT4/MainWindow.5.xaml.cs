@@ -113,13 +113,7 @@ namespace GarroNix.SpeedMT4
 
             if (!_extensionInitialized)
             {
-                //  メイン画面側の変更を拡張項目へ（トレーリングリミットと読み上げは MainWindow.2 が行う）
-                isLimitCheckBox.Checked += mainLimitStopCheckBox_Checked;
-                isLimitCheckBox.Unchecked += mainLimitStopCheckBox_Checked;
-                isStopCheckBox.Checked += mainLimitStopCheckBox_Checked;
-                isStopCheckBox.Unchecked += mainLimitStopCheckBox_Checked;
-                isTrailingStopCheckBox.Checked += mainLimitStopCheckBox_Checked;
-                isTrailingStopCheckBox.Unchecked += mainLimitStopCheckBox_Checked;
+                //  メイン画面の数値を拡張項目へ（チェックは各チェックボックスの Checked が行う）
                 limitNumericPanel.numericTextBox.TextChanged += mainNumericTextBox_TextChanged;
                 stopNumericPanel.numericTextBox.TextChanged += mainNumericTextBox_TextChanged;
                 trailingStopNumericPanel.numericTextBox.TextChanged += mainNumericTextBox_TextChanged;
@@ -829,28 +823,6 @@ namespace GarroNix.SpeedMT4
             CheckBox main = GetMainCheckBox(item.Name);
             if (main != null && item.VisibleCheckBox && main.IsChecked != value)
                 main.IsChecked = value;
-        }
-
-        //  メイン画面の指値・逆指・トレーリングのチェック → 拡張項目
-        private void mainLimitStopCheckBox_Checked(object sender, RoutedEventArgs e)
-        {
-            if (!Global.Configuration.EnabledExtension || _extensionGridList == null)
-                return;
-
-            string name = sender == isLimitCheckBox ? "[指値入力]"
-                : sender == isStopCheckBox ? "[逆指入力]"
-                : "[トレーリングストップ入力]";
-            bool value = ((CheckBox)sender).IsChecked == true;
-
-            foreach (ExtensionGrid grid in _extensionGridList)
-            {
-                ExtensionItem item = GetShownItem(grid);
-                if (item == null || !item.Name.Contains(name) || !item.VisibleCheckBox || grid.CheckBox == null)
-                    continue;
-
-                if (grid.CheckBox.IsChecked != value)
-                    grid.CheckBox.IsChecked = value;
-            }
         }
 
         private void extensionNumericTextBox_TextChanged(object sender, TextChangedEventArgs e)
