@@ -24,12 +24,6 @@ namespace GarroNix.SpeedMT4
         public void StopFadeout() { throw new NotImplementedException("issue 4"); }
     }
 
-    public class ExtensionPanel : System.Windows.Forms.UserControl
-    {
-        public ExtensionItem ExtensionItem { get { throw new NotImplementedException("issue 8"); } set { throw new NotImplementedException("issue 8"); } }
-        public void SetComboBox(List<string> items) { throw new NotImplementedException("issue 8"); }
-    }
-
     public class HistoryWindow : Window
     {
         public HistoryWindow() { throw new NotImplementedException("issue 9"); }
@@ -40,11 +34,6 @@ namespace GarroNix.SpeedMT4
         internal ListView listView;
         internal ScrollViewer scrollViewer;
         public void InitializeComponent() { throw new NotImplementedException("issue 4"); }
-    }
-
-    public partial class OptionWindow
-    {
-        private void InitializeComponentPart4() { throw new NotImplementedException("issue 8"); }
     }
 
     public partial class MainWindow
