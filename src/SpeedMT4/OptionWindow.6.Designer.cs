@@ -834,7 +834,6 @@ namespace GarroNix.SpeedMT4
             this.straddlingCheckBox.Size = new System.Drawing.Size(120, 16);
             this.straddlingCheckBox.TabIndex = 0;
             this.straddlingCheckBox.Text = "両建を有効にする";
-            this.toolTip1.SetToolTip(this.straddlingCheckBox, "新規注文時に両建で発注します。");
             this.straddlingCheckBox.UseVisualStyleBackColor = true;
             // 
             // groupBox7
