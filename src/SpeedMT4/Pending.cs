@@ -10,17 +10,6 @@ using System.Windows.Input;
 
 namespace GarroNix.SpeedMT4
 {
-    public class ExtensionPanel : System.Windows.Forms.UserControl
-    {
-        public ExtensionItem ExtensionItem { get { throw new NotImplementedException("issue 8"); } set { throw new NotImplementedException("issue 8"); } }
-        public void SetComboBox(List<string> items) { throw new NotImplementedException("issue 8"); }
-    }
-
-    public partial class OptionWindow
-    {
-        private void InitializeComponentPart4() { throw new NotImplementedException("issue 8"); }
-    }
-
     public partial class MainWindow
     {
         // issue 5: start, terminal, pair, rates, positions, lot, menus, theme, saved state

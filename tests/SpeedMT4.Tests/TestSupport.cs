@@ -3,7 +3,8 @@ using System.IO;
 using GarroNix.SpeedMT4;
 using Xunit;
 
-// The program keeps its settings in static Global fields, so the tests run one at a time.
+// The program keeps its settings in static Global fields, and WinForms under Mono shares one X
+// connection, so the tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
