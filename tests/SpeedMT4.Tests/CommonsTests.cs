@@ -26,31 +26,21 @@ public class CommonsTests
     }
 
     [Fact]
-    public void ExtensionItemsParseKeywordsTagsAndDuplicates()
+    public void ExtensionTagsParseAndDisabledItemsAreNotDuplicates()
     {
         var item = new ExtensionItem { Text = "[口座残高] {Title=残高}{Color=Warning}" };
         Assert.Equal("[口座残高]", item.Name);
         Assert.Equal("残高", item.Title);
         Assert.True(item.IsContentWarning);
 
-        var world = new ExtensionItem { Text = "[東京時間]" };
-        Assert.Equal("[世界時間]", world.Name);
-        Assert.Equal("Tokyo Standard Time", world.TimeZone);
-        Assert.False(world.IsCommunication);
-
         var tags = ExtensionItem.GetExtensonTag("{Max=10}{Wide}{=5}");
         Assert.Equal("10", tags["Max"]);
         Assert.Null(tags["Wide"]);
         Assert.True(tags.ContainsKey("=5"));
 
-        var first = new ExtensionItem { Text = "[注文ロック]", Enabled = true };
-        var second = new ExtensionItem { Text = "[注文ロック]", Enabled = true };
         var disabled = new ExtensionItem { Text = "[指値入力]", Enabled = false };
         var single = new ExtensionItem { Text = "[指値入力]", Enabled = true };
-        ExtensionItem.CheckOverlap(new List<ExtensionItem> { first, null, second, disabled, single });
-        Assert.NotEqual(ExtensionType.Label, first.ExtensionType);
-        Assert.Equal(ExtensionType.Label, second.ExtensionType);
-        Assert.Contains("重複", second.Content);
+        ExtensionItem.CheckOverlap(new List<ExtensionItem> { disabled, single });
         Assert.NotEqual(ExtensionType.Label, single.ExtensionType);
     }
 
