@@ -271,6 +271,9 @@ namespace GarroNix.SpeedMT4
 
                 Environment.Exit(1);
             }
+
+            //メインウィンドウ（MainWindow.cs がコードで組み立てるので StartupUri ではなくここで表示する）
+            new MainWindow().Show();
         }
         private void Application_Exit(object sender, ExitEventArgs e)
         {

@@ -128,10 +128,10 @@ namespace GarroNix.SpeedMT4
         /// </summary>
         public static HistoryWindowInfo HistoryWindowInfo
         {
-            // Starts with a default instance, so reading it never yields null unless null is
-            // assigned.
-            get { return _historyWindowInfo; }
-            set { _historyWindowInfo = value; }
+            // The same data as WindowInfo.History, so /DP and WindowInfo.xml reach the history
+            // window; the default instance stands in only until WindowInfo is loaded.
+            get { return _windowInfo == null ? _historyWindowInfo : _windowInfo.History; }
+            set { if (_windowInfo == null) _historyWindowInfo = value; else _windowInfo.History = value; }
         }
 
         /// <summary>
@@ -143,10 +143,10 @@ namespace GarroNix.SpeedMT4
         /// </summary>
         public static OptionWindowInfo OptionWindowInfo
         {
-            // Starts with a default instance, so reading it never yields null unless null is
-            // assigned.
-            get { return _optionWindowInfo; }
-            set { _optionWindowInfo = value; }
+            // The same data as WindowInfo.Option, so /DP and WindowInfo.xml reach the option
+            // window; the default instance stands in only until WindowInfo is loaded.
+            get { return _windowInfo == null ? _optionWindowInfo : _windowInfo.Option; }
+            set { if (_windowInfo == null) _optionWindowInfo = value; else _windowInfo.Option = value; }
         }
     }
 }
