@@ -251,12 +251,7 @@ namespace GarroNix.SpeedMT4
 
             ApplyConfiguration();
 
-            string pair = info.Pair;
-            if (string.IsNullOrWhiteSpace(pair) || !IsPairAllowed(pair))
-            {
-                pair = Global.Configuration.ShortcutPairList.FirstOrDefault(p => !string.IsNullOrWhiteSpace(p) && IsPairAllowed(p)) ?? "USDJPY";
-            }
-            ChangePair(pair, false, false);
+            ChangePair(IsPairAllowed(info.Pair) ? info.Pair : GetDefaultPair(), false, false);
 
             InitializeCommand();
 
@@ -288,13 +283,6 @@ namespace GarroNix.SpeedMT4
 
             SelectTheme();
 
-            straddlingCheckBox.IsChecked = config.IsStraddling;
-            isLimitCheckBox.IsChecked = config.IsLimit;
-            isStopCheckBox.IsChecked = config.IsStop;
-            isTrailingStopCheckBox.IsChecked = config.IsTrailingStop;
-            isTrailingLimitCheckBox.IsChecked = config.IsTrailingLimit;
-            isRateReaderCheckBox.IsChecked = config.IsRateReader;
-
             if (!config.EnabledPositionView)
             {
                 rightExpander.IsExpanded = false;
@@ -306,15 +294,34 @@ namespace GarroNix.SpeedMT4
             }
 
             InitializeShortcuts();
-
             InitializeExtensionGrids();
+
+            //  拡張項目の写しもこのチェックに合わせる
+            straddlingCheckBox.IsChecked = config.IsStraddling;
+            isLimitCheckBox.IsChecked = config.IsLimit;
+            isStopCheckBox.IsChecked = config.IsStop;
+            isTrailingStopCheckBox.IsChecked = config.IsTrailingStop;
+            isTrailingLimitCheckBox.IsChecked = config.IsTrailingLimit;
+            isRateReaderCheckBox.IsChecked = config.IsRateReader;
+
             UpdateVoiceCommand();
             SetBackgroundImage();
+
+            //  選べなくなった通貨ペア（ALL・SELECT）からは最初のショートカットへ
+            if (_isLoaded && !IsPairAllowed(_pair))
+            {
+                ChangePair(GetDefaultPair(), false, false);
+            }
 
             ExtensionWindowResize();
             ChangeEnabled();
             SetTheme();
             UpdateTitle();
+        }
+
+        private static string GetDefaultPair()
+        {
+            return Global.Configuration.ShortcutPairList.FirstOrDefault(p => IsPairAllowed(p) && !string.Equals(p.Trim(), PairSelect, StringComparison.OrdinalIgnoreCase)) ?? "USDJPY";
         }
 
         /// <summary>

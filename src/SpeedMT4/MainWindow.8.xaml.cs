@@ -520,6 +520,7 @@ namespace GarroNix.SpeedMT4
             }
 
             top = Stack(expanderPanel, top, 26);
+            rightExpander.Visibility = config.EnabledPositionView ? Visibility.Visible : Visibility.Collapsed;
 
             bool isDown = downExpander.IsExpanded;
             foreach (Grid panel in new[] { extensionPanel1, extensionPanel2, extensionPanel3, extensionPanel4, extensionPanel5, extensionPanel6, extensionPanel7, extensionPanel8 })
