@@ -83,11 +83,11 @@ namespace GarroNix.SpeedMT4
         //  次のレートアラート判定を1回飛ばす（通貨ペア変更時）
         private bool _rateAlerThrough;
 
-        //  RateAlert が前回判定した通貨ペア（RateAlert だけが更新する）
-        private string _currentPair;
-
         //  選択中の通貨ペア（通貨ペア名、"ALL" または "SELECT"）
-        private string _pair = string.Empty;
+        private string _currentPair = string.Empty;
+
+        //  前回レートを表示した通貨ペア（SELECT では選択したポジションの通貨ペア）
+        private string _rateSymbol;
 
         private VoiceCommand _voiceCommand;
 
@@ -308,7 +308,7 @@ namespace GarroNix.SpeedMT4
             SetBackgroundImage();
 
             //  選べなくなった通貨ペア（ALL・SELECT）からは最初のショートカットへ
-            if (_isLoaded && !IsPairAllowed(_pair))
+            if (_isLoaded && !IsPairAllowed(_currentPair))
             {
                 ChangePair(GetDefaultPair(), false, false);
             }
@@ -348,7 +348,7 @@ namespace GarroNix.SpeedMT4
             WindowInfo info = Global.WindowInfo;
 
             info.Terminal = _terminal;
-            info.Pair = _pair;
+            info.Pair = _currentPair;
             info.Lot = lotNumericTextBox.Value ?? 0;
             info.Topmost = Topmost;
 
@@ -672,7 +672,7 @@ namespace GarroNix.SpeedMT4
             bool closable = IsConnected() && !Global.Configuration.IsCloseLock;
             if (_status != null)
             {
-                int count = (int)(ParseNumber(CommunicationUtility.GetText(_status, CommunicationUtility.KeyPositionCount)) ?? 0);
+                int count = (int)(ParseEaNumber(CommunicationUtility.GetText(_status, CommunicationUtility.KeyPositionCount)) ?? 0);
                 for (int i = 0; i < count; i++)
                 {
                     string text = CommunicationUtility.GetText(_status, CommunicationUtility.PrefixPosition + i.ToString(CultureInfo.InvariantCulture));
@@ -680,7 +680,7 @@ namespace GarroNix.SpeedMT4
 
                     PositionInfo position = ToPosition(SplitPositionText(text));
                     //  建て単価未定のポジションを隠す
-                    if (Global.Configuration.IsEntryPositionHidden && !(ParseNumber(position.Price) > 0)) continue;
+                    if (Global.Configuration.IsEntryPositionHidden && !(ParseEaNumber(position.Price) > 0)) continue;
                     position.RefleshStyle();
                     position.EnabledButton = closable;
                     positions.Add(position);
@@ -694,13 +694,20 @@ namespace GarroNix.SpeedMT4
             UpdatePositionSummary();
 
             //  SELECT の売買ボタンは選択したポジションで変わる
-            if (_pair == PairSelect && bidButton.IsEnabled != (IsConnected() && IsSymbol(GetRateSymbol()) && Global.Configuration.EnabledSelectBidAsk))
+            if (_currentPair == PairSelect && bidButton.IsEnabled != (IsConnected() && IsSymbol(GetRateSymbol()) && Global.Configuration.EnabledSelectBidAsk))
             {
                 ChangeEnabled();
                 SetTheme();
             }
 
-            RateAlert(bid, ask, GetRateSymbol());
+            //  表示する通貨ペアが変わったら、前のレートでアラートを判定しない
+            string symbol = GetRateSymbol();
+            if (symbol != _rateSymbol)
+            {
+                _rateAlerThrough = true;
+                _rateSymbol = symbol;
+            }
+            RateAlert(bid, ask, _currentPair);
 
             UpdateExtensionGrids();
             RateReaderTick();
@@ -738,7 +745,7 @@ namespace GarroNix.SpeedMT4
         /// A number as the EA writes it ("1,234.5", "+3", " 0.10"); null for empty text, "--" or
         /// anything else that is not a number.
         /// </summary>
-        public static double? ParseNumber(string text)
+        public static double? ParseEaNumber(string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return null;
             double value;
@@ -764,10 +771,10 @@ namespace GarroNix.SpeedMT4
 
             if (IsSymbol(symbol) && _status != null)
             {
-                bid = ParseNumber(CommunicationUtility.GetText(_status, CommunicationUtility.PrefixBid + symbol)) ?? 0;
-                ask = ParseNumber(CommunicationUtility.GetText(_status, CommunicationUtility.PrefixAsk + symbol)) ?? 0;
-                point = ParseNumber(CommunicationUtility.GetText(_status, CommunicationUtility.PrefixPoint + symbol)) ?? 0;
-                spread = ParseNumber(CommunicationUtility.GetText(_status, CommunicationUtility.PrefixSpread + symbol));
+                bid = ParseEaNumber(CommunicationUtility.GetText(_status, CommunicationUtility.PrefixBid + symbol)) ?? 0;
+                ask = ParseEaNumber(CommunicationUtility.GetText(_status, CommunicationUtility.PrefixAsk + symbol)) ?? 0;
+                point = ParseEaNumber(CommunicationUtility.GetText(_status, CommunicationUtility.PrefixPoint + symbol)) ?? 0;
+                spread = ParseEaNumber(CommunicationUtility.GetText(_status, CommunicationUtility.PrefixSpread + symbol));
             }
 
             if (symbol == PairAll)
@@ -808,17 +815,17 @@ namespace GarroNix.SpeedMT4
         private void UpdatePositionSummary()
         {
             IEnumerable<PositionInfo> positions;
-            if (_pair == PairAll)
+            if (_currentPair == PairAll)
             {
                 positions = _positions;
             }
-            else if (_pair == PairSelect)
+            else if (_currentPair == PairSelect)
             {
                 positions = positionPanel.GetSelectedPositions().Where(p => p != null);
             }
             else
             {
-                positions = _positions.Where(p => p.Symbol == _pair);
+                positions = _positions.Where(p => p.Symbol == _currentPair);
             }
 
             List<PositionInfo> shorts = positions.Where(p => IsSell(p.OrderType)).ToList();
@@ -847,13 +854,13 @@ namespace GarroNix.SpeedMT4
             int digits = 0;
             foreach (PositionInfo p in positions)
             {
-                double lot = ParseNumber(p.Lots) ?? 0;
+                double lot = ParseEaNumber(p.Lots) ?? 0;
                 lots += lot;
-                price += lot * (ParseNumber(p.Price) ?? 0);
-                pips += lot * (ParseNumber(p.Pips) ?? 0);
-                profit += ParseNumber(p.Profit) ?? 0;
-                if (Global.Configuration.IncludeSwapInProfit) profit += ParseNumber(p.Swap) ?? 0;
-                if (Global.Configuration.IncludeCommissionInProfit) profit += ParseNumber(p.Commission) ?? 0;
+                price += lot * (ParseEaNumber(p.Price) ?? 0);
+                pips += lot * (ParseEaNumber(p.Pips) ?? 0);
+                profit += ParseEaNumber(p.Profit) ?? 0;
+                if (Global.Configuration.IncludeSwapInProfit) profit += ParseEaNumber(p.Swap) ?? 0;
+                if (Global.Configuration.IncludeCommissionInProfit) profit += ParseEaNumber(p.Commission) ?? 0;
                 int dot = (p.Price ?? "").IndexOf('.');
                 if (dot >= 0) digits = Math.Max(digits, p.Price.Length - dot - 1);
             }
@@ -923,11 +930,11 @@ namespace GarroNix.SpeedMT4
         /// </summary>
         private string GetRateSymbol()
         {
-            if (_pair == PairSelect)
+            if (_currentPair == PairSelect)
             {
                 return GetSelectPair(positionPanel.GetSelectedPositions().Where(p => p != null).Select(p => p.Symbol));
             }
-            return _pair;
+            return _currentPair;
         }
 
         /// <summary>
@@ -977,9 +984,9 @@ namespace GarroNix.SpeedMT4
             if (string.Equals(pair, PairAll, StringComparison.OrdinalIgnoreCase)) pair = PairAll;
             if (string.Equals(pair, PairSelect, StringComparison.OrdinalIgnoreCase)) pair = PairSelect;
 
-            if (pair != _pair)
+            if (pair != _currentPair)
             {
-                _pair = pair;
+                _currentPair = pair;
                 //  前の通貨ペアのレートでアラートを判定しない
                 _rateAlerThrough = true;
                 bidRatePanel.Clear();
@@ -1004,9 +1011,9 @@ namespace GarroNix.SpeedMT4
         private void SetPairComboBox()
         {
             List<string> items = Global.Configuration.ShortcutPairList.Where(IsPairAllowed).Select(p => p.Trim()).Distinct().ToList();
-            if (!string.IsNullOrEmpty(_pair) && !items.Contains(_pair))
+            if (!string.IsNullOrEmpty(_currentPair) && !items.Contains(_currentPair))
             {
-                items.Add(_pair);
+                items.Add(_currentPair);
             }
 
             _isPairUpdating = true;
@@ -1018,8 +1025,8 @@ namespace GarroNix.SpeedMT4
                     pairComboBox.Items.Add(item);
                 }
             }
-            pairComboBox.SelectedItem = _pair;
-            pairComboBox.Text = _pair;
+            pairComboBox.SelectedItem = _currentPair;
+            pairComboBox.Text = _currentPair;
             _isPairUpdating = false;
         }
 
@@ -1046,7 +1053,7 @@ namespace GarroNix.SpeedMT4
 
         private void pairComboBox_LostKeyboardFocus(object sender, KeyboardFocusChangedEventArgs e)
         {
-            if (!_isPairUpdating && pairComboBox.Text != _pair)
+            if (!_isPairUpdating && pairComboBox.Text != _currentPair)
             {
                 ChangePair(pairComboBox.Text, false, false);
             }

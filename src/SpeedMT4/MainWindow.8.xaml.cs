@@ -361,7 +361,7 @@ namespace GarroNix.SpeedMT4
             if (config.IsWindowInfo)
             {
                 string terminal = _terminal == TerminalInfo.Empty ? "" : _terminal.ToString();
-                title = string.Format("{0} {1} - {2}", _pair, terminal, title);
+                title = string.Format("{0} {1} - {2}", _currentPair, terminal, title);
             }
             if (config.ReverseMode && config.ShowTitleReverseMode && !config.IsHiddenReverseMode)
             {
@@ -728,7 +728,7 @@ namespace GarroNix.SpeedMT4
             Configuration config = Global.Configuration;
             bool connected = IsConnected();
             string symbol = GetRateSymbol();
-            bool onePair = IsSymbol(symbol) && (_pair != PairSelect || config.EnabledSelectBidAsk);
+            bool onePair = IsSymbol(symbol) && (_currentPair != PairSelect || config.EnabledSelectBidAsk);
 
             bidButton.IsEnabled = connected && onePair;
             askButton.IsEnabled = connected && onePair;
