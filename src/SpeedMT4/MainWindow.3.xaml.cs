@@ -65,7 +65,7 @@ namespace GarroNix.SpeedMT4
         //  [画面の状態]
         //*****************************************************************
 
-        //  拡張項目の枠。Configuration.ExtensionList と同じ並び（16-31 は枠なし）。
+        //  拡張項目の枠。Configuration.ExtensionList と同じ並び（InitializeExtensionGrids が組む、それまでは空）
         private List<ExtensionGrid> _extensionGridList = new List<ExtensionGrid>();
 
         private DateTime _rateReaderTime = DateTime.MinValue;
@@ -127,24 +127,6 @@ namespace GarroNix.SpeedMT4
             //  テーマはテストボタンの既定の色を読むので、画面を組み立てた後に作る
             InitializeTheme();
             SelectTheme();
-
-            //  Configuration.ExtensionList の並び: 0-15 が拡張パネル1-8、16-31 は枠なし、32-36 が S1-S5
-            _extensionGridList = new List<ExtensionGrid>
-            {
-                extensionGrid1, extensionGrid2, extensionGrid3, extensionGrid4,
-                extensionGrid5, extensionGrid6, extensionGrid7, extensionGrid8,
-                extensionGrid9, extensionGrid10, extensionGrid11, extensionGrid12,
-                extensionGrid13, extensionGrid14, extensionGrid15, extensionGrid16,
-            };
-            for (int i = 0; i < 16; i++)
-            {
-                _extensionGridList.Add(null);
-            }
-            _extensionGridList.Add(extensionGridS1);
-            _extensionGridList.Add(extensionGridS2);
-            _extensionGridList.Add(extensionGridS3);
-            _extensionGridList.Add(extensionGridS4);
-            _extensionGridList.Add(extensionGridS5);
 
             InitializeControls();
         }
@@ -294,15 +276,16 @@ namespace GarroNix.SpeedMT4
             }
 
             InitializeShortcuts();
-            InitializeExtensionGrids();
 
-            //  拡張項目の写しもこのチェックに合わせる
+            //  起動時は後の InitializeExtensionGrids が保存した拡張項目の値をこれらに戻し、
+            //  オプションの OK 後はこの値が拡張項目に写ってから組み直される
             straddlingCheckBox.IsChecked = config.IsStraddling;
             isLimitCheckBox.IsChecked = config.IsLimit;
             isStopCheckBox.IsChecked = config.IsStop;
             isTrailingStopCheckBox.IsChecked = config.IsTrailingStop;
             isTrailingLimitCheckBox.IsChecked = config.IsTrailingLimit;
-            isRateReaderCheckBox.IsChecked = config.IsRateReader;
+
+            InitializeExtensionGrids();
 
             UpdateVoiceCommand();
             SetBackgroundImage();
@@ -1283,7 +1266,6 @@ namespace GarroNix.SpeedMT4
             config.IsStop = isStopCheckBox.IsChecked == true;
             config.IsTrailingStop = isTrailingStopCheckBox.IsChecked == true;
             config.IsTrailingLimit = isTrailingLimitCheckBox.IsChecked == true;
-            config.IsRateReader = isRateReaderCheckBox.IsChecked == true;
         }
     }
 }

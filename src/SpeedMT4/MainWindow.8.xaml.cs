@@ -703,6 +703,8 @@ namespace GarroNix.SpeedMT4
             Place(isRateReaderCheckBox, double.NaN, top + 3, 70, 18, 2);
             isTrailingStopCheckBox.Visibility = config.VisibleTrailingStopPanel ? Visibility.Visible : Visibility.Collapsed;
             isTrailingLimitCheckBox.Visibility = config.VisibleTrailingLimitPanel ? Visibility.Visible : Visibility.Collapsed;
+            //  読み上げはオプションで使うときだけ（IsRateReader）
+            isRateReaderCheckBox.Visibility = config.IsRateReader ? Visibility.Visible : Visibility.Collapsed;
             top += 26;
 
             positionPanel.VerticalAlignment = VerticalAlignment.Top;
