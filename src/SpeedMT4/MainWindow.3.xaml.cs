@@ -373,16 +373,6 @@ namespace GarroNix.SpeedMT4
 
             //  拡張項目の値（ExtensionSaveList）
             SaveExtensionGrids();
-
-            try
-            {
-                info.Save();
-            }
-            catch (Exception ex)
-            {
-                Log.Write("ウィンドウ情報ファイルの保存に失敗しました。");
-                Log.WriteException(ex);
-            }
         }
 
         private void Window_Closed(object sender, EventArgs e)
@@ -394,6 +384,17 @@ namespace GarroNix.SpeedMT4
 
             DisposeVoiceCommand();
             DisposeCommand();
+
+            //  履歴ウィンドウは自分の閉じる時に WindowInfo.History を書くので、保存は全て閉じた後
+            try
+            {
+                Global.WindowInfo.Save();
+            }
+            catch (Exception ex)
+            {
+                Log.Write("ウィンドウ情報ファイルの保存に失敗しました。");
+                Log.WriteException(ex);
+            }
         }
 
 
@@ -1138,18 +1139,7 @@ namespace GarroNix.SpeedMT4
         private void historyMenuItem_Click(object sender, RoutedEventArgs e)
         {
             //  開いていれば前に出す
-            HistoryWindow window = Global.HistoryWindow;
-            if (window != null && window.IsLoaded)
-            {
-                if (window.WindowState == WindowState.Minimized) window.WindowState = WindowState.Normal;
-                window.Activate();
-                return;
-            }
-
-            window = new HistoryWindow();
-            Global.HistoryWindow = window;
-            window.Owner = this;
-            window.Show();
+            HistoryWindow.ShowWindow(this);
         }
 
         /// <summary>
