@@ -12,12 +12,7 @@ public class MainWindowCoreTests
 {
     public MainWindowCoreTests()
     {
-        var dir = Path.Combine(Path.GetTempPath(), "SpeedMT4Tests", Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(dir);
-        Global.StartupPath = dir;
-        Global.ApplicationInitialize = new ApplicationInitialize();
-        Global.ApplicationInitialize.FilePath = Path.Combine(dir, "ApplicationInitialize.xml");
-        Global.Configuration = new Configuration();
+        TestSupport.NewStartupPath();
         Global.Configuration.ReviseInternal();
     }
 
