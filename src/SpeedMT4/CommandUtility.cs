@@ -43,7 +43,8 @@ namespace GarroNix.SpeedMT4
             if (string.IsNullOrEmpty(text)) return null;
             SharedMemory.ClearMemory();
             var type = Parse(text);
-            if (type == null) Log.Write(string.Format("不明なコマンドを無視しました。({0})", text));
+            // The text goes as an argument: Log.Write formats its first string, and a brace there throws.
+            if (type == null) Log.Write("不明なコマンドを無視しました。({0})", text);
             return type;
         }
 
@@ -79,7 +80,7 @@ namespace GarroNix.SpeedMT4
                 return null;
             }
             var type = Parse(text);
-            if (type == null) Log.Write(string.Format("不明なコマンドを無視しました。({0})", text.Trim()));
+            if (type == null) Log.Write("不明なコマンドを無視しました。({0})", text.Trim());
             return type;
         }
     }

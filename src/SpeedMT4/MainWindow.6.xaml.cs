@@ -388,7 +388,8 @@ namespace GarroNix.SpeedMT4
         }
 
         /// <summary>
-        /// Reads the bid (OrderType.Bid) or the ask (any other type) of the shown pair.
+        /// Reads the bid (OrderType.Bid) or the ask (any other type) of the shown pair (for SELECT
+        /// the selected positions' pair, the symbol the status is asked for: GetRateSymbol).
         /// </summary>
         public void YomiageRate(OrderType type)
         {
@@ -396,7 +397,7 @@ namespace GarroNix.SpeedMT4
             string rate = null;
             if (_status != null && _currentPair != null)
             {
-                _status.TryGetValue(prefix + _currentPair, out rate);
+                _status.TryGetValue(prefix + GetRateSymbol(), out rate);
             }
 
             if (string.IsNullOrEmpty(rate))

@@ -80,7 +80,8 @@ public class CommandTests
     [Fact]
     public void UnknownCommandTextIsDeletedUnrun()
     {
-        var path = WriteCommandFile("Buy", 0);
+        // A brace too: the text is logged, and must not be taken as a format.
+        var path = WriteCommandFile("{Buy}", 0);
         Assert.Null(CommandUtility.ReadFileCommand(path, DateTime.Now));
         Assert.False(File.Exists(path));
     }
