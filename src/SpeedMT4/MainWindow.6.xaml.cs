@@ -654,11 +654,11 @@ namespace GarroNix.SpeedMT4
             return result;
         }
 
-        //  値を読み上げ用の文字列で返す（無ければ「不明」）
+        //  値を読み上げ用の文字列で返す（無ければ「不明」）。Info の値はエスケープされ、色の印が付くことがある
         private static string GetText(Dictionary<string, string> info, string name)
         {
             string value;
-            return info.TryGetValue(name, out value) && !string.IsNullOrEmpty(value) ? value : "不明";
+            return info.TryGetValue(name, out value) && !string.IsNullOrEmpty(value) ? RestoreEscapeText(value).Replace("{Warning}", "").Replace("{Plus}", "") : "不明";
         }
 
         //  読み上げる数値（小数は2桁まで、区切りなし）
