@@ -23,7 +23,8 @@ namespace GarroNix.SpeedMT4
         /// through Quick Close / straddle before closing (高速全決済 / 両建全決済). isStraddling: a new
         /// order is held beside the opposite positions (両建); false lets the EA close those first.
         /// isStreaming: order at the rate shown (the last status bid / ask goes as Price), else at
-        /// market. lots: the lots of Bid / Ask / Straddling, double.MinValue for the lot box.
+        /// market. lots: the lots of Bid / Ask, double.MinValue for the lot box (Straddling sends no
+        /// lots: the EA opens the other side of each position of the pair at its lots).
         /// isFifo: the EA closes the oldest position first, else the newest.
         /// </summary>
         public void RequestOrder(OrderType type, ExtensionItem item, string tickets, bool isQuickClose, bool isStraddlingClose, bool isStraddling, bool isStreaming, double lots, bool isFifo)
@@ -47,9 +48,14 @@ namespace GarroNix.SpeedMT4
                 return;
             }
 
-            //  通貨ペア（ALL の全決済は EnabledAllPair で全通貨全決済になる）
-            string pair = _currentPair;
-            bool isPair = !string.IsNullOrEmpty(pair) && pair != "ALL" && pair != "SELECT";
+            //  通貨ペア（ALL の全決済は EnabledAllPair で全通貨全決済になる。SELECT は選択したポジションの通貨ペア）
+            string pair = GetRateSymbol();
+            bool isPair = IsSymbol(pair);
+            if (_currentPair == PairSelect && !ProjectUtility.IsSelectPairAllowed(Global.Configuration, type))
+            {
+                RefuseOrder("通貨ペアSELECTでは許可されていない注文です。");
+                return;
+            }
             if (type == OrderType.CloseAll && pair == "ALL" && Global.Configuration.EnabledAllPair)
             {
                 type = OrderType.AllClose;
@@ -87,7 +93,7 @@ namespace GarroNix.SpeedMT4
                 request[CommunicationUtility.KeySymbol] = pair;
             }
 
-            if (type == OrderType.Bid || type == OrderType.Ask || type == OrderType.Straddling)
+            if (type == OrderType.Bid || type == OrderType.Ask)
             {
                 decimal? lot = (lots != double.MinValue) ? (decimal?)(decimal)lots : lotNumericTextBox.Value;
                 if (!lot.HasValue || lot.Value <= 0)
@@ -170,9 +176,9 @@ namespace GarroNix.SpeedMT4
 
             AppendExtensionRequest(request);
 
-            //  決済前の損益（応答の Tickets から決済損益の音と画像を決める）
+            //  決済前の損益（応答の Tickets から決済損益の音と画像を決める。両建なしの新規注文も反対ポジションを決済する）
             Dictionary<string, string> profits = new Dictionary<string, string>();
-            if (isClose && _positions != null)
+            if ((isOpen || isClose) && _positions != null)
             {
                 foreach (PositionInfo position in _positions)
                 {
@@ -483,7 +489,7 @@ namespace GarroNix.SpeedMT4
         {
             if (IsOrderLocked(useLock, OrderButtonType.Straddling))
                 return;
-            // 売りと買いを同じロット数で
+            // 保有ポジションの反対側を同じロット数で（EA が建てる）
             RequestOrder(OrderType.Straddling, null, null, false, false, true, false, double.MinValue, Global.Configuration.IsFifo);
         }
 
@@ -652,16 +658,17 @@ namespace GarroNix.SpeedMT4
             PlaySound(SoundType.Invalid);
         }
 
-        //  選択中の通貨ペアのポジション（ALL は全通貨）
+        //  選択中の通貨ペアのポジション（ALL は全通貨、SELECT は選択したポジションの通貨ペア）
         private List<PositionInfo> GetPairPositions()
         {
             List<PositionInfo> list = new List<PositionInfo>();
             if (_positions == null)
                 return list;
 
+            string pair = GetRateSymbol();
             foreach (PositionInfo position in _positions)
             {
-                if (_currentPair == "ALL" || position.Symbol == _currentPair)
+                if (pair == PairAll || position.Symbol == pair)
                     list.Add(position);
             }
             return list;

@@ -372,6 +372,34 @@ namespace GarroNix.SpeedMT4
         }
 
         /// <summary>
+        /// 通貨ペアSELECTで注文できるかを返す
+        /// </summary>
+        /// <remarks>
+        /// Under SELECT an order on the selected positions' pair needs its setting: 売注文、買注文
+        /// (Bid, Ask), 全決済 (also the sell / buy close-alls), ドテン, 両建. Orders by ticket and the
+        /// others name no pair and are always allowed.
+        /// </remarks>
+        public static bool IsSelectPairAllowed(Configuration config, OrderType type)
+        {
+            switch (type)
+            {
+                case OrderType.Bid:
+                case OrderType.Ask:
+                    return config.EnabledSelectBidAsk;
+                case OrderType.CloseAll:
+                case OrderType.BidCloseAll:
+                case OrderType.AskCloseAll:
+                    return config.EnabledSelectCloseAll;
+                case OrderType.Doten:
+                    return config.EnabledSelectDoten;
+                case OrderType.Straddling:
+                    return config.EnabledSelectStraddling;
+                default:
+                    return true;
+            }
+        }
+
+        /// <summary>
         /// 追撃・ナンピンを判定する
         /// </summary>
         /// <remarks>

@@ -252,7 +252,7 @@ static class Program
             {
                 // Closes the pair's positions and opens the other side of what they added up to.
                 if (symbol == null || mine.Count == 0) return Failure("ドテンするポジションがありません。");
-                var net = mine.Sum(p => p.Buy ? p.Lots : -p.Lots);
+                var net = Math.Round(mine.Sum(p => p.Buy ? p.Lots : -p.Lots), 2);
                 closed.AddRange(mine);
                 if (net != 0) opened.Add(Open(symbol, net < 0, lots > 0 ? lots : Math.Abs(net), request));
                 break;

@@ -87,6 +87,19 @@ public class OrderTests
         Assert.Equal(OrderButtonType.Tsuigeki, ProjectUtility.JudgeTsuigekiNanpin(new Configuration(), 1, false, false));
     }
 
+    // Job 7/9: under SELECT each order on the selected pair needs its setting; ticket orders none.
+    [Fact]
+    public void SelectPairOrdersFollowTheirSettings()
+    {
+        var c = new Configuration();
+        c.EnabledSelectDoten = false;
+        c.EnabledSelectCloseAll = false;
+        Assert.False(ProjectUtility.IsSelectPairAllowed(c, OrderType.Doten));
+        Assert.False(ProjectUtility.IsSelectPairAllowed(c, OrderType.AskCloseAll));
+        Assert.True(ProjectUtility.IsSelectPairAllowed(c, OrderType.Bid));
+        Assert.True(ProjectUtility.IsSelectPairAllowed(c, OrderType.TicketsClose));
+    }
+
     [Fact]
     public void PositionSideFromOrderType()
     {
