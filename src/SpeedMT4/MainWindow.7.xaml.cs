@@ -76,6 +76,9 @@ namespace GarroNix.SpeedMT4
         //  [コマンド確認]
         private void commandTimer_Tick(object sender, EventArgs e)
         {
+            // While another order waits for its reply the command stays unread for a later tick.
+            if (_isOrdering) return;
+
             // The timer pauses while an order runs, so a command read while the order waits for its
             // reply does not start a second one inside it.
             _commandTimer.Stop();
