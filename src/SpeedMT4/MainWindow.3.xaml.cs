@@ -463,7 +463,8 @@ namespace GarroNix.SpeedMT4
             {
                 same = TerminalInfo.IsEquals(items[i], terminalComboBox.Items[i] as TerminalInfo);
             }
-            if (!same || terminalComboBox.SelectedItem != (_terminal == TerminalInfo.Empty ? null : _terminal))
+            //  毎回新しく読んだ TerminalInfo なので、選択も値で比べる（同じなら組み直さない）
+            if (!same || !TerminalInfo.IsEquals(terminalComboBox.SelectedItem as TerminalInfo, _terminal == TerminalInfo.Empty ? null : _terminal))
             {
                 _isTerminalUpdating = true;
                 terminalComboBox.Items.Clear();
@@ -1158,6 +1159,12 @@ namespace GarroNix.SpeedMT4
                     if (window.ShowDialog(owner) == System.Windows.Forms.DialogResult.OK)
                     {
                         ApplyConfiguration();
+
+                        //  ターミナル一覧は値が同じなら組み直さないので、表示（VisibleTerminalID）と共通フォルダの変更はここで読み直す
+                        _isTerminalUpdating = true;
+                        terminalComboBox.Items.Clear();
+                        _isTerminalUpdating = false;
+                        terminalTimer_Tick(null, null);
                     }
                 }
             }

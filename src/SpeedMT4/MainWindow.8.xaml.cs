@@ -401,7 +401,8 @@ namespace GarroNix.SpeedMT4
 
         private double RightWidth
         {
-            get { return RightPanelWidth + Math.Max(0, Global.Configuration.PositionViewAddingWidth); }
+            //  オプションでは -100 から +500 ピクセル（狭めるのも設定のうち）
+            get { return Math.Max(RightPanelWidth / 2, RightPanelWidth + Global.Configuration.PositionViewAddingWidth); }
         }
 
         /// <summary>
