@@ -965,7 +965,7 @@ namespace GarroNix.SpeedMT4
             this.limitNumericUpDown.DecimalPlaces = 1;
             this.limitNumericUpDown.Location = new System.Drawing.Point(170, 32);
             this.limitNumericUpDown.Maximum = new decimal(new int[] {
-            10000,
+            100000000,
             0,
             0,
             0});
@@ -1006,7 +1006,7 @@ namespace GarroNix.SpeedMT4
             this.stopNumericUpDown.DecimalPlaces = 1;
             this.stopNumericUpDown.Location = new System.Drawing.Point(170, 55);
             this.stopNumericUpDown.Maximum = new decimal(new int[] {
-            10000,
+            100000000,
             0,
             0,
             0});

@@ -128,6 +128,20 @@ public class OptionWindowTests : IDisposable
     }
 
     [Fact]
+    public void PipsTheMainWindowAllowsLoadIntoTheDialog()
+    {
+        // ExtensionToConfig brings the [指値入力] / [逆指入力] values (0 to 100000000) into the settings.
+        Global.Configuration.LimitPips = 20000;
+        Global.Configuration.StopPips = 100000000;
+        Global.Configuration.Save(_file);
+        using (var window = OpenLoaded())
+        {
+            Assert.Equal(20000m, Field<NumericUpDown>(window, "limitNumericUpDown").Value);
+            Assert.Equal(100000000m, Field<NumericUpDown>(window, "stopNumericUpDown").Value);
+        }
+    }
+
+    [Fact]
     public void CancelKeepsTheConfiguration()
     {
         using (var window = OpenLoaded())
