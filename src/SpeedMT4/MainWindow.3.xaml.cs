@@ -1219,7 +1219,7 @@ namespace GarroNix.SpeedMT4
         public void WriteMessage(string message)
         {
             message = message ?? "";
-            Log.Write(message);
+            Log.Write("{0}", message);
 
             messageTextBox.Text = message;
             messageTextBox.ScrollToHome();
