@@ -42,7 +42,7 @@ namespace GarroNix.SpeedMT4
 
         /// <summary>
         /// The slot's check box. It always exists once an item is set, and is visible only for a
-        /// CheckBox item or an item with VisibleCheckBox.
+        /// CheckBox item or an item with VisibleCheckBox (not a label).
         /// </summary>
         public CheckBox CheckBox
         {
@@ -139,7 +139,9 @@ namespace GarroNix.SpeedMT4
             _checkBox = new CheckBox();
             _checkBox.VerticalAlignment = VerticalAlignment.Center;
             _checkBox.IsChecked = item.CheckBoxValue;
-            _checkBox.Visibility = item.VisibleCheckBox ? Visibility.Visible : Visibility.Collapsed;
+            // A duplicate turned into a warning label (CheckOverlap) keeps VisibleCheckBox; its label
+            // shows no box.
+            _checkBox.Visibility = item.VisibleCheckBox && item.ExtensionType != ExtensionType.Label ? Visibility.Visible : Visibility.Collapsed;
             Add(_checkBox, 0, 1);
 
             switch (item.ExtensionType)
@@ -185,13 +187,15 @@ namespace GarroNix.SpeedMT4
                     break;
 
                 case ExtensionType.Numeric:
-                    AddTitle(item.Title);
+                    // A wide box takes the title's place, as for a text box.
+                    if (!item.IsWideTextBox)
+                        AddTitle(item.Title);
                     AddNumeric(item);
                     break;
 
                 case ExtensionType.PairPanel:
-                    // The pairs themselves are added by the main window.
-                    AddTitle(item.Title);
+                    // The pair buttons, added by the main window, fill the slot: the default title
+                    // is their own pair list.
                     break;
             }
         }
@@ -232,20 +236,21 @@ namespace GarroNix.SpeedMT4
                 numericPanel.Maximum = item.NumericMaximum;
                 numericPanel.ButtonIncrement = item.NumericIncrement;
                 _numericTextBox = numericPanel.numericTextBox;
-                Add(numericPanel, 2, 1);
+                Add(numericPanel, item.IsWideTextBox ? 1 : 2, item.IsWideTextBox ? 2 : 1);
             }
             else
             {
                 _numericTextBox = new NumericTextBox();
                 _numericTextBox.Minimum = item.NumericMinimum;
                 _numericTextBox.Maximum = item.NumericMaximum;
-                Add(_numericTextBox, 2, 1);
+                Add(_numericTextBox, item.IsWideTextBox ? 1 : 2, item.IsWideTextBox ? 2 : 1);
             }
             _numericTextBox.VerticalContentAlignment = VerticalAlignment.Center;
             _numericTextBox.Value = item.NumericValue;
 
+            // Preview: the text box handles the bubbling MouseWheel itself.
             if (item.AllowNumericWheel)
-                _numericTextBox.MouseWheel += numericTextBox_MouseWheel;
+                _numericTextBox.PreviewMouseWheel += numericTextBox_MouseWheel;
         }
 
 

@@ -771,8 +771,9 @@ namespace GarroNix.SpeedMT4
             }
             else if (IsSymbol(symbol))
             {
-                bidRatePanel.SetPrice(bid, point, symbol, symbol);
-                askRatePanel.SetPrice(ask, point, symbol, symbol);
+                //  レートのない間は通貨ペアを渡さない（次のレートを 0 からの上昇と見ない）
+                bidRatePanel.SetPrice(bid, point, bid > 0 ? symbol : null, symbol);
+                askRatePanel.SetPrice(ask, point, ask > 0 ? symbol : null, symbol);
             }
             else
             {

@@ -169,15 +169,13 @@ namespace GarroNix.SpeedMT4
 
         /// <summary>
         /// The k-th shown item of a name takes the k-th saved entry of that name, so slots that moved
-        /// keep their values and repeated names ([世界時間], [レートアラート]) stay apart.
+        /// keep their values and repeated names ([世界時間], [レートアラート]) stay apart. After
+        /// options OK, and for an item without a saved entry, the pips items and the check boxes
+        /// mirrored with the window take the options' pips and the window's check boxes instead.
         /// </summary>
         private void RestoreExtensionGrids()
         {
-            List<ExtensionSaveItem> saves = Global.WindowInfo.ExtensionSaveList;
-            if (saves == null)
-                return;
-
-            List<ExtensionSaveItem> unused = saves.Where(s => s != null).ToList();
+            List<ExtensionSaveItem> unused = (Global.WindowInfo.ExtensionSaveList ?? new List<ExtensionSaveItem>()).Where(s => s != null).ToList();
             foreach (ExtensionGrid grid in _extensionGridList)
             {
                 ExtensionItem item = GetShownItem(grid);
@@ -186,7 +184,10 @@ namespace GarroNix.SpeedMT4
 
                 ExtensionSaveItem save = unused.FirstOrDefault(s => s.Name == item.Name);
                 if (save == null)
+                {
+                    SetFromOptions(grid, item);
                     continue;
+                }
                 unused.Remove(save);
 
                 if (save.Text != null)
@@ -198,7 +199,25 @@ namespace GarroNix.SpeedMT4
                 }
                 if (item.VisibleCheckBox && grid.CheckBox != null)
                     grid.CheckBox.IsChecked = save.Checked;
+                if (_extensionInitialized)
+                    SetFromOptions(grid, item);
             }
+        }
+
+        //  オプションの指値・逆指・トレーリングの pips とメイン画面のチェックを拡張項目へ
+        private void SetFromOptions(ExtensionGrid grid, ExtensionItem item)
+        {
+            CheckBox main = GetMainCheckBox(item.Name);
+            if (main != null && item.VisibleCheckBox && grid.CheckBox != null)
+                grid.CheckBox.IsChecked = main.IsChecked == true;
+
+            Configuration config = Global.Configuration;
+            double? pips = item.Name.Contains("[指値入力]") ? config.LimitPips
+                : item.Name.Contains("[逆指入力]") ? config.StopPips
+                : item.Name.Contains("[トレーリングストップ入力]") ? config.TrailingStopPips
+                : item.Name.Contains("[トレーリングリミット入力]") ? (double?)config.TrailingLimitPips : null;
+            if (pips.HasValue && grid.NumericTextBox != null)
+                grid.NumericTextBox.Value = (decimal)pips.Value;
         }
 
         //  拡張項目の指値・逆指・トレーリング・読み上げの値をメイン画面へ
@@ -274,6 +293,7 @@ namespace GarroNix.SpeedMT4
                     button.Click += extensionPairButton_Click;
                     panel.Children.Add(button);
                 }
+                Grid.SetColumnSpan(panel, 3);
                 grid.Children.Add(panel);
                 _extensionPairPanels[grid] = panel;
             }
@@ -487,11 +507,12 @@ namespace GarroNix.SpeedMT4
         /// under ALL) reaches its level or more, [損益決済(下落)] when it falls to its level or less.
         /// Only while its check box is on, and once until the profit is back inside the level, so a
         /// refused or failed close is not repeated on every tick. Afterwards the boxes are reset
-        /// when IsProfitCloseResetCloseAll says so, also when the close failed.
+        /// when IsProfitCloseResetCloseAll says so, also when the close failed. Not while an order
+        /// waits for its reply: RequestOrder would refuse the close, and it would not come again.
         /// </summary>
         private void CheckProfitClose()
         {
-            if (_profitClosing)
+            if (_profitClosing || _isOrdering)
                 return;
 
             List<PositionInfo> positions = (_positions ?? new List<PositionInfo>()).Where(p => _currentPair == "ALL" || p.Symbol == _currentPair).ToList();
@@ -578,10 +599,12 @@ namespace GarroNix.SpeedMT4
 
         /// <summary>
         /// Compares the tickets with the previous tick. Positions opened or closed while this
-        /// program placed no order since then (_orderTime / _openTime / _closedTime) were changed in
-        /// MT4: with IsTerminalChange, and [MT4ポジ増減通知] on when it is shown, they are told
-        /// through the message (IsTerminalMessage), the *Terminal sounds and the order image
-        /// (IsTerminalOrderImage). A new terminal or a missing status starts the comparison afresh.
+        /// program placed no order since then (_orderTime / _openTime / _closedTime) and has none
+        /// waiting for its reply (a status applied while RequestOrder waits may already show it)
+        /// were changed in MT4: with IsTerminalChange, and [MT4ポジ増減通知] on when it is shown,
+        /// they are told through the message (IsTerminalMessage), the *Terminal sounds and the
+        /// order image (IsTerminalOrderImage). A new terminal or a missing status starts the
+        /// comparison afresh.
         /// </summary>
         private void CheckTerminalChange()
         {
@@ -604,8 +627,8 @@ namespace GarroNix.SpeedMT4
             if (!Global.Configuration.IsTerminalChange || GetExtensionChecked("[MT4ポジ増減通知]") == false)
                 return;
 
-            //  この間に本アプリが注文した
-            if (IsOrderedSince(_orderTime) || IsOrderedSince(_openTime) || IsOrderedSince(_closedTime))
+            //  この間に本アプリが注文した（応答待ちの注文も）
+            if (_isOrdering || IsOrderedSince(_orderTime) || IsOrderedSince(_openTime) || IsOrderedSince(_closedTime))
                 return;
 
             int opened = tickets.Keys.Count(t => !last.ContainsKey(t));

@@ -417,17 +417,19 @@ static class Program
                 Symbols[p.Symbol].Spread.ToString(Inv), PipsOf(p, rate).ToString("#,0.0", Inv),
             }.Select(Escape));
         }
+        Symbol shown;
+        Symbols.TryGetValue((Get(request, "Symbols") ?? "").Split(',')[0].Trim(), out shown);
         foreach (var name in (Get(request, "InfoNames") ?? "").Split('\t'))
         {
-            var value = name.Length > 0 ? Info(name) : null;
-            if (value != null) reply["Info." + name] = value;
+            var value = name.Length > 0 ? Info(name, shown) : null;
+            if (value != null) reply["Info." + name] = Escape(value);
         }
         return reply;
     }
 
     // The Info items the stand-in can compute, matched by keyword as ExtensionItem does; others
-    // come back absent.
-    static string Info(string name)
+    // come back absent. [取引可能数量] is for the pair shown (the first of Symbols).
+    static string Info(string name, Symbol shown)
     {
         var profit = Positions.Sum(p => Profit(p, CloseRate(p)));
         var equity = _balance + profit;
@@ -453,6 +455,8 @@ static class Program
             new { Key = "[最大取引数量]", Value = "100.00" },
             new { Key = "[最小取引数量]", Value = "0.01" },
             new { Key = "[ロットステップ]", Value = "0.01" },
+            new { Key = "[取引可能数量]", Value = shown == null ? null
+                : Math.Max(0, Math.Floor((equity - margin) * Leverage / (ContractSize * ToYen(shown.Name.Substring(0, 3))) * 100) / 100).ToString("#,0.00", Inv) },
             new { Key = "[サーバー時間]", Value = Time(DateTime.Now) },
             new { Key = "[アカウント名]", Value = "TerminalStub" },
             new { Key = "[口座番号]", Value = _accountNumber },
