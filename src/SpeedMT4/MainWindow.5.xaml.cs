@@ -515,7 +515,9 @@ namespace GarroNix.SpeedMT4
             if (_profitClosing || _isOrdering)
                 return;
 
-            List<PositionInfo> positions = (_positions ?? new List<PositionInfo>()).Where(p => _currentPair == "ALL" || p.Symbol == _currentPair).ToList();
+            //  SELECT は選択したポジションの通貨ペア
+            string pair = GetRateSymbol();
+            List<PositionInfo> positions = (_positions ?? new List<PositionInfo>()).Where(p => pair == "ALL" || p.Symbol == pair).ToList();
             if (positions.Count == 0)
             {
                 _profitCloseFired.Clear();
