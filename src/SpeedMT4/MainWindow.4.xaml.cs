@@ -232,22 +232,22 @@ namespace GarroNix.SpeedMT4
                 if (profit > 0)
                 {
                     PlaySound(SoundType.Plus);
-                    SetOrderImage(OrderImageType.Plus, config.IsOrderImage && config.IsPlusImage, config.PlusImagePath, config.PlusImageOpacity, config.PlusImageSeconds);
+                    SetOrderImage(OrderImageType.Plus, IsOrderImage() && config.IsPlusImage, config.PlusImagePath, config.PlusImageOpacity, config.PlusImageSeconds);
                 }
                 else if (profit < 0)
                 {
                     PlaySound(SoundType.Minus);
-                    SetOrderImage(OrderImageType.Minus, config.IsOrderImage && config.IsMinusImage, config.MinusImagePath, config.MinusImageOpacity, config.MinusImageSeconds);
+                    SetOrderImage(OrderImageType.Minus, IsOrderImage() && config.IsMinusImage, config.MinusImagePath, config.MinusImageOpacity, config.MinusImageSeconds);
                 }
                 else if (profit == 0)
                 {
                     PlaySound(SoundType.Zero);
-                    SetOrderImage(OrderImageType.Zero, config.IsOrderImage && config.IsZeroImage, config.ZeroImagePath, config.ZeroImageOpacity, config.ZeroImageSeconds);
+                    SetOrderImage(OrderImageType.Zero, IsOrderImage() && config.IsZeroImage, config.ZeroImagePath, config.ZeroImageOpacity, config.ZeroImageSeconds);
                 }
                 else
                 {
                     PlaySound(SoundType.Success);
-                    SetOrderImage(OrderImageType.Success, config.IsOrderImage && config.IsSuccessImage, config.SuccessImagePath, config.SuccessImageOpacity, config.SuccessImageSeconds);
+                    SetOrderImage(OrderImageType.Success, IsOrderImage() && config.IsSuccessImage, config.SuccessImagePath, config.SuccessImageOpacity, config.SuccessImageSeconds);
                 }
 
                 if (config.IsSuccessDialog || config.IsOrderDialog)
@@ -260,7 +260,7 @@ namespace GarroNix.SpeedMT4
                 string message = (reply == null) ? "MT4からの応答がありませんでした。" : GetReplyMessage(reply, "注文に失敗しました。");
                 WriteMessage(message);
                 PlaySound(SoundType.Failure);
-                SetOrderImage(OrderImageType.Failure, config.IsOrderImage && config.IsFailureImage, config.FailureImagePath, config.FailureImageOpacity, config.FailureImageSeconds);
+                SetOrderImage(OrderImageType.Failure, IsOrderImage() && config.IsFailureImage, config.FailureImagePath, config.FailureImageOpacity, config.FailureImageSeconds);
 
                 if (config.IsFailureDialog || config.IsOrderDialog)
                 {
@@ -410,16 +410,27 @@ namespace GarroNix.SpeedMT4
         //  [注文アクション] ボタン・音声・コマンド・拡張ボタンから。useLock なら決済パネルのロックに従う。
         //*****************************************************************
 
+        //  [リバースモード] / [注文後の画像表示] が表示されていればそのチェック、なければ設定
+        private bool IsReverseMode()
+        {
+            return GetExtensionChecked("[リバースモード]") ?? Global.Configuration.ReverseMode;
+        }
+
+        private bool IsOrderImage()
+        {
+            return GetExtensionChecked("[注文後の画像表示]") ?? Global.Configuration.IsOrderImage;
+        }
+
         public void Bid(bool useLock)
         {
             // Bid and Ask sit on no close-panel button, so no lock applies to them.
             // リバースモードでは売買が入れ替わる
-            RequestNewOrder(Global.Configuration.ReverseMode ? OrderType.Ask : OrderType.Bid, straddlingCheckBox.IsChecked == true, double.MinValue);
+            RequestNewOrder(IsReverseMode() ? OrderType.Ask : OrderType.Bid, straddlingCheckBox.IsChecked == true, double.MinValue);
         }
 
         public void Ask(bool useLock)
         {
-            RequestNewOrder(Global.Configuration.ReverseMode ? OrderType.Bid : OrderType.Ask, straddlingCheckBox.IsChecked == true, double.MinValue);
+            RequestNewOrder(IsReverseMode() ? OrderType.Bid : OrderType.Ask, straddlingCheckBox.IsChecked == true, double.MinValue);
         }
 
         public void CloseAll(bool useLock)
@@ -581,7 +592,7 @@ namespace GarroNix.SpeedMT4
                 case OmakaseType.Yousumi:
                     WriteMessage("おまかせ：様子見");
                     PlaySound(SoundType.Yousumi);
-                    SetOrderImage(OrderImageType.Yousumi, config.IsOrderImage && config.IsYousumiImage, config.YousumiImagePath, config.YousumiImageOpacity, config.YousumiImageSeconds);
+                    SetOrderImage(OrderImageType.Yousumi, IsOrderImage() && config.IsYousumiImage, config.YousumiImagePath, config.YousumiImageOpacity, config.YousumiImageSeconds);
                     break;
                 case OmakaseType.Long:
                     WriteMessage("おまかせ：ロング");
