@@ -381,7 +381,7 @@ namespace GarroNix.SpeedMT4
             Global.Configuration.IsStraddling = straddlingCheckBox.IsChecked == true;
         }
 
-        //  Like isTrailingLimitCheckBox_Checked: every enabled item with the name that shows a check box.
+        //  Every enabled item with the name that shows a check box (the panel check boxes mirror through it).
         private void SetExtensionCheckedAll(string name, bool value)
         {
             if (!Global.Configuration.EnabledExtension || _extensionGridList == null)
