@@ -31,9 +31,28 @@ namespace GarroNix.SpeedMT4
             if (!Global.Configuration.EnabledExtension)
                 return;
 
-            // Every enabled item with the tag that shows a check box follows the panel check box,
-            // not just the first; the others keep their state.
-            SetExtensionCheckedAll("[トレーリングリミット入力]", isTrailingLimitCheckBox.IsChecked.Value);
+            // Unlike the GetExtension/SetExtension helpers, this mirrors every enabled item whose
+            // name contains the tag, not just the first.
+            for (int i = 0; i < _extensionGridList.Count; i++)
+            {
+                ExtensionGrid grid = _extensionGridList[i];
+                if (grid == null)
+                    continue;
+
+                ExtensionItem item = grid.ExtensionItem;
+                if (item == null || !item.Enabled || item.Name == null)
+                    continue;
+
+                if (item.Name.Contains("[トレーリングリミット入力]"))
+                {
+                    if (item.VisibleCheckBox)
+                    {
+                        // Only items that show a checkbox follow the panel checkbox; the others
+                        // keep their state.
+                        grid.CheckBox.IsChecked = isTrailingLimitCheckBox.IsChecked.Value;
+                    }
+                }
+            }
         }
 
 
@@ -45,9 +64,24 @@ namespace GarroNix.SpeedMT4
             if (!Global.Configuration.EnabledExtension)
                 return;
 
-            // Every enabled item with the tag that shows a check box follows the panel check box,
-            // not just the first; the others keep their state.
-            SetExtensionCheckedAll("[読み上げ]", isRateReaderCheckBox.IsChecked.Value);
+            for (int i = 0; i < _extensionGridList.Count; i++)
+            {
+                ExtensionGrid grid = _extensionGridList[i];
+                if (grid == null)
+                    continue;
+
+                ExtensionItem item = grid.ExtensionItem;
+                if (item == null || !item.Enabled || item.Name == null)
+                    continue;
+
+                if (item.Name.Contains("[読み上げ]"))
+                {
+                    if (item.VisibleCheckBox)
+                    {
+                        grid.CheckBox.IsChecked = isRateReaderCheckBox.IsChecked.Value;
+                    }
+                }
+            }
 
             // Reset on every toggle, whether the box became checked or unchecked.
             _rateReaderTime = DateTime.MinValue;

@@ -439,13 +439,6 @@ namespace GarroNix.SpeedMT4
         /// </summary>
         private void ApplyTerminalList(List<TerminalInfo> list)
         {
-            //  未選択でターミナルが1つだけなら、それを選ぶ
-            if (_terminal == TerminalInfo.Empty && list.Count == 1)
-            {
-                _terminal = list[0];
-                _isVersionChecked = false;
-            }
-
             TerminalInfo live = _terminal == TerminalInfo.Empty ? null : list.FirstOrDefault(t => t.ID == _terminal.ID);
             if (live != null)
             {
@@ -491,7 +484,6 @@ namespace GarroNix.SpeedMT4
             {
                 ChangeEnabled();
                 SetTheme();
-                UpdateTitle();
             }
         }
 
@@ -515,7 +507,6 @@ namespace GarroNix.SpeedMT4
             UpdateConnectLabel();
             ChangeEnabled();
             SetTheme();
-            UpdateTitle();
         }
 
         /// <summary>
@@ -986,7 +977,6 @@ namespace GarroNix.SpeedMT4
                 UpdatePositionSummary();
                 ChangeEnabled();
                 SetTheme();
-                UpdateTitle();
             }
             SetPairComboBox();
 
@@ -1015,7 +1005,6 @@ namespace GarroNix.SpeedMT4
                 }
             }
             pairComboBox.SelectedItem = _currentPair;
-            pairComboBox.Text = _currentPair;
             _isPairUpdating = false;
         }
 
@@ -1027,24 +1016,6 @@ namespace GarroNix.SpeedMT4
             if (pair != null)
             {
                 ChangePair(pair, false, false);
-            }
-        }
-
-        //  入力した通貨ペアは Enter かフォーカスを離れたときに選ぶ
-        private void pairComboBox_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.Key == Key.Enter)
-            {
-                ChangePair(pairComboBox.Text, false, false);
-                e.Handled = true;
-            }
-        }
-
-        private void pairComboBox_LostKeyboardFocus(object sender, KeyboardFocusChangedEventArgs e)
-        {
-            if (!_isPairUpdating && pairComboBox.Text != _currentPair)
-            {
-                ChangePair(pairComboBox.Text, false, false);
             }
         }
 

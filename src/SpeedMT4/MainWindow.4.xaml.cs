@@ -376,11 +376,6 @@ namespace GarroNix.SpeedMT4
             SetExtensionCheckedAll("[トレーリングストップ入力]", Global.Configuration.IsTrailingStop);
         }
 
-        private void straddlingCheckBox_Checked(object sender, RoutedEventArgs e)
-        {
-            Global.Configuration.IsStraddling = straddlingCheckBox.IsChecked == true;
-        }
-
         //  Every enabled item with the name that shows a check box (the panel check boxes mirror through it).
         private void SetExtensionCheckedAll(string name, bool value)
         {

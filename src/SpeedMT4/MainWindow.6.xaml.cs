@@ -27,12 +27,12 @@ namespace GarroNix.SpeedMT4
         private readonly List<MediaPlayer> _mediaPlayerList = new List<MediaPlayer>();
 
         /// <summary>
-        /// The master volume and a sound's own volume are both percentages; the result is the
-        /// percentage to play at (ProjectUtility.ComposeVolume).
+        /// The master volume and a sound's own volume are both percentages, so the sound's own
+        /// volume scales the master volume: 50 and 100 give 50, 50 and 50 give 25.
         /// </summary>
         public static int ComposeVolume(int masterVolume, int itemVolume)
         {
-            return ProjectUtility.ComposeVolume(masterVolume, itemVolume);
+            return masterVolume * itemVolume / 100;
         }
 
         /// <summary>

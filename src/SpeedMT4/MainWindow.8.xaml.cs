@@ -68,9 +68,6 @@ namespace GarroNix.SpeedMT4
             //  通貨ペア
             Place(pairLabel, 2, 0, 62, 24);
             pairLabel.Content = "通貨ペア";
-            pairComboBox.IsEditable = true;
-            pairComboBox.KeyDown += pairComboBox_KeyDown;
-            pairComboBox.LostKeyboardFocus += pairComboBox_LostKeyboardFocus;
             Place(testButton, double.NaN, 2, 44, 22, 2);
             testButton.Content = "テスト";
 
@@ -358,12 +355,8 @@ namespace GarroNix.SpeedMT4
         {
             Configuration config = Global.Configuration;
             string title = ApplicationUtility.GetAssemblyTitle();
-            if (config.IsWindowInfo)
-            {
-                string terminal = _terminal == TerminalInfo.Empty ? "" : _terminal.ToString();
-                title = string.Format("{0} {1} - {2}", _currentPair, terminal, title);
-            }
-            if (config.ReverseMode && config.ShowTitleReverseMode && !config.IsHiddenReverseMode)
+            //  リバースモードは [リバースモード] が表示されていればそのチェック（注文と同じ）
+            if (IsReverseMode() && config.ShowTitleReverseMode && !config.IsHiddenReverseMode)
             {
                 title = "[反] " + title;
             }

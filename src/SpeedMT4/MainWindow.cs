@@ -261,7 +261,7 @@ namespace GarroNix.SpeedMT4 {
             bidRatePanel = new RatePanel();
             bidButton.Content = bidRatePanel;
             centerPanel = AddChild<Grid>(rateInfoPanel);
-            straddlingCheckBox = AddCheckBox(centerPanel, straddlingCheckBox_Checked);
+            straddlingCheckBox = AddChild<CheckBox>(centerPanel);
             isLimitToolTip = new TextBlock();
             isLimitCheckBox = AddCheckBox(centerPanel, isLimitCheckBox_Checked);
             isLimitCheckBox.ToolTip = isLimitToolTip;

@@ -1040,7 +1040,7 @@ namespace GarroNix.SpeedMT4
             this.windowInfoCheckBox.Name = "windowInfoCheckBox";
             this.windowInfoCheckBox.Size = new System.Drawing.Size(228, 16);
             this.windowInfoCheckBox.TabIndex = 16;
-            this.windowInfoCheckBox.Text = "ウィンドウタイトルに情報を表示する";
+            this.windowInfoCheckBox.Text = "オプションにメイン画面の現在の値を表示する";
             this.windowInfoCheckBox.UseVisualStyleBackColor = true;
             // 
             // themeLabel

@@ -281,19 +281,6 @@ namespace GarroNix.SpeedMT4
         }
 
         /// <summary>
-        /// 音量を合成する
-        /// </summary>
-        /// <param name="masterVolume">全体の音量(%)</param>
-        /// <param name="itemVolume">音ごとの音量(%)</param>
-        /// <returns>鳴らす音量(%)</returns>
-        public static int ComposeVolume(int masterVolume, int itemVolume)
-        {
-            // Both are percentages, so the sound's own volume scales the master volume: 50 and
-            // 100 give 50, 50 and 50 give 25.
-            return masterVolume * itemVolume / 100;
-        }
-
-        /// <summary>
         /// The extensions each FileType stands for, the same as the option window's file
         /// selectors filter ("オーディオ ファイル" and "画像 ファイル").
         /// </summary>

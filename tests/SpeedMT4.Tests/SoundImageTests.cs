@@ -3,8 +3,8 @@ using System.IO;
 using GarroNix.SpeedMT4;
 using Xunit;
 
-// MainWindow.ComposeVolume and MainWindow.GetPath hand over to these ProjectUtility rules;
-// MainWindow itself (a WPF Window) does not run under Mono.
+// The volume rule (a static method of MainWindow), and the ProjectUtility rule that
+// MainWindow.GetPath hands over to; MainWindow itself (a WPF Window) does not run under Mono.
 public class SoundImageTests : IDisposable
 {
     private readonly string _folder = Path.Combine(Path.GetTempPath(), "SoundImageTests." + Guid.NewGuid().ToString("N"));
@@ -29,7 +29,7 @@ public class SoundImageTests : IDisposable
     [Fact]
     public void ComposeVolumeScalesTheMasterVolumeByTheSoundsOwn()
     {
-        Assert.Equal(25, ProjectUtility.ComposeVolume(50, 50));
+        Assert.Equal(25, MainWindow.ComposeVolume(50, 50));
     }
 
     [Fact]
