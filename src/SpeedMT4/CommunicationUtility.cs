@@ -422,6 +422,10 @@ namespace GarroNix.SpeedMT4
     /// </summary>
     public const string PrefixInfo = "Info.";
     public const string KeyServerTime = "ServerTime";
+    /// <summary>
+    /// The symbol of the chart the EA runs on (UseTerminalPair, DisablePairChange).
+    /// </summary>
+    public const string KeyChartSymbol = "ChartSymbol";
     public const string KeyPositionCount = "PositionCount";
     /// <summary>
     /// "Position.<n>" (n from 0): one open position as the PositionFields, escaped and joined by

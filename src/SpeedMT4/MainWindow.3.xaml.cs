@@ -92,6 +92,9 @@ namespace GarroNix.SpeedMT4
         //  前回レートを表示した通貨ペア（SELECT では選択したポジションの通貨ペア）
         private string _rateSymbol;
 
+        //  通貨ペアを合わせたチャートの通貨ペア（UseTerminalPair、チャートが変わったら合わせ直す）
+        private string _chartSymbol;
+
         private VoiceCommand _voiceCommand;
 
         //  オプション画面を表示中か
@@ -178,8 +181,10 @@ namespace GarroNix.SpeedMT4
             }
             _isTerminalUpdating = false;
 
-            //  ロット
+            //  ロット（アプリ起動時にリセットする設定ならクリア）
             lotNumericTextBox.Text = FormatLot(info.Lot);
+            if (Global.Configuration.IsLotResetApplicationStart)
+                ChangeLot("クリア", false, false);
 
             //  決済ボタンのロック（チェックは「決済してよい」）
             bidCloseCheckBox.IsChecked = !info.IsBidCloseLock;
@@ -293,8 +298,8 @@ namespace GarroNix.SpeedMT4
             UpdateVoiceCommand();
             SetBackgroundImage();
 
-            //  選べなくなった通貨ペア（ALL・SELECT）からは最初のショートカットへ
-            if (_isLoaded && !IsPairAllowed(_currentPair))
+            //  選べなくなった通貨ペア（ALL・SELECT）からは最初のショートカットへ（未選択はそのまま）
+            if (_isLoaded && _currentPair != "" && !IsPairAllowed(_currentPair))
             {
                 ChangePair(GetDefaultPair(), false, false);
             }
@@ -492,7 +497,7 @@ namespace GarroNix.SpeedMT4
             if (_isTerminalUpdating) return;
 
             TerminalInfo terminal = terminalComboBox.SelectedItem as TerminalInfo ?? TerminalInfo.Empty;
-            if (terminal == _terminal) return;
+            if (TerminalInfo.IsEquals(terminal, _terminal)) return;
 
             _terminal = terminal;
             Global.WindowInfo.Terminal = terminal;
@@ -502,6 +507,13 @@ namespace GarroNix.SpeedMT4
             //  前のターミナルの状態は捨てる
             ApplyStatus(null);
             _rateAlerThrough = true;
+            _chartSymbol = null;
+
+            //  MT4を変更したとき通貨ペアを未選択にする、Lot数をリセットする
+            if (Global.Configuration.ResetPairWhenTerminalChange)
+                ChangePair("", false, false);
+            if (Global.Configuration.IsLotResetTerminalChange)
+                ChangeLot("クリア", false, false);
 
             CheckVersion();
             UpdateConnectLabel();
@@ -629,8 +641,8 @@ namespace GarroNix.SpeedMT4
                 Dispatcher.BeginInvoke(new Action(() =>
                 {
                     _isStatusRequesting = false;
-                    //  応答待ちの間にターミナルが変わったら捨てる
-                    if (!_isClosed && terminal == _terminal)
+                    //  応答待ちの間にターミナルが変わったら捨てる（_terminal は毎秒読み直すので値で比べる）
+                    if (!_isClosed && TerminalInfo.IsEquals(terminal, _terminal))
                     {
                         ApplyStatus(reply);
                     }
@@ -667,6 +679,18 @@ namespace GarroNix.SpeedMT4
             }
             _positions = positions;
             positionPanel.SetPositions(positions, Global.Configuration.RealtimeSort);
+
+            //  チャートの通貨ペアを使用する（チャートの通貨ペアが変わったら通貨ペアを合わせる）
+            string chart = _status == null ? null : CommunicationUtility.GetText(_status, CommunicationUtility.KeyChartSymbol);
+            if (!Global.Configuration.UseTerminalPair)
+            {
+                _chartSymbol = null;
+            }
+            else if (!string.IsNullOrEmpty(chart) && chart != _chartSymbol)
+            {
+                _chartSymbol = chart;
+                ChangePair(chart, false, false);
+            }
 
             double bid, ask;
             UpdateRates(out bid, out ask);
@@ -947,14 +971,15 @@ namespace GarroNix.SpeedMT4
         }
 
         /// <summary>
-        /// Chooses the pair (a symbol, "ALL" or "SELECT"). isVoice: the change came from outside
-        /// the pair controls (voice trading), so the message box says it; isSound: the Select sound
-        /// confirms it, the Invalid sound refuses a pair that may not be chosen.
+        /// Chooses the pair (a symbol, "ALL" or "SELECT"), or none for "" (the state the window
+        /// starts in). isVoice: the change came from outside the pair controls (voice trading), so
+        /// the message box says it; isSound: the Select sound confirms it, the Invalid sound
+        /// refuses a pair that may not be chosen.
         /// </summary>
         public void ChangePair(string pair, bool isVoice, bool isSound)
         {
             pair = (pair ?? "").Trim();
-            if (!IsPairAllowed(pair))
+            if (pair != "" && !IsPairAllowed(pair))
             {
                 if (isVoice) WriteMessage(string.Format("通貨ペア({0})は選択できません。", pair));
                 if (isSound) PlaySound(SoundType.Invalid);
@@ -967,6 +992,9 @@ namespace GarroNix.SpeedMT4
             if (pair != _currentPair)
             {
                 _currentPair = pair;
+                //  通貨変更時にロット数をリセット（起動時に保存した通貨ペアへ戻すときは除く）
+                if (_isLoaded && Global.Configuration.IsLotResetPairChange)
+                    ChangeLot("クリア", false, false);
                 //  前の通貨ペアのレートでアラートを判定しない
                 _rateAlerThrough = true;
                 bidRatePanel.Clear();
@@ -980,7 +1008,7 @@ namespace GarroNix.SpeedMT4
             }
             SetPairComboBox();
 
-            if (isVoice) WriteMessage(string.Format("通貨ペアを{0}に変更しました。", pair));
+            if (isVoice) WriteMessage(pair == "" ? "通貨ペアの選択を外しました。" : string.Format("通貨ペアを{0}に変更しました。", pair));
             if (isSound) PlaySound(SoundType.Select);
         }
 
@@ -1094,6 +1122,38 @@ namespace GarroNix.SpeedMT4
 
             string sign = e.Delta > 0 ? "+" : "-";
             ChangeLot(sign + Global.Configuration.WheelLot.ToString(CultureInfo.InvariantCulture), false, false);
+            e.Handled = true;
+        }
+
+
+
+        //*****************************************************************
+        //  [ショートカットキー]
+        //*****************************************************************
+
+        /// <summary>
+        /// With EnabledShortcut, while its own box is on: Ctrl + ← sells and Ctrl + → buys as the
+        /// Bid / Ask buttons do, Ctrl + ↑ / ↓ step the lot as the spin buttons do, Ctrl + Enter
+        /// closes all (CloseAll); the locks apply as for the buttons.
+        /// </summary>
+        private void Window_PreviewKeyDown(object sender, KeyEventArgs e)
+        {
+            Configuration config = Global.Configuration;
+            if (!config.EnabledShortcut || e.KeyboardDevice.Modifiers != ModifierKeys.Control)
+                return;
+
+            if (config.EnabledShortcutOpen && e.Key == Key.Left)
+                Bid(true);
+            else if (config.EnabledShortcutOpen && e.Key == Key.Right)
+                Ask(true);
+            else if (config.EnabledShortcutLot && e.Key == Key.Up)
+                lotUpButton_Click(null, null);
+            else if (config.EnabledShortcutLot && e.Key == Key.Down)
+                lotDownButton_Click(null, null);
+            else if (config.EnabledShortcutClose && e.Key == Key.Enter)
+                CloseAll(true);
+            else
+                return;
             e.Handled = true;
         }
 

@@ -61,6 +61,15 @@ namespace GarroNix.SpeedMT4
                 type = OrderType.AllClose;
             }
 
+            //  チャート以外の通貨は注文不可（チケットを指定する決済・変更は通貨ペアを問わない）
+            string chart = _status == null ? null : CommunicationUtility.GetText(_status, CommunicationUtility.KeyChartSymbol);
+            if (Global.Configuration.UseTerminalPair && Global.Configuration.DisablePairChange && string.IsNullOrEmpty(tickets)
+                && !string.IsNullOrEmpty(chart) && pair != chart)
+            {
+                RefuseOrder(string.Format("チャートの通貨ペア({0})以外は注文できません。", chart));
+                return;
+            }
+
             bool isOpen = type == OrderType.Bid || type == OrderType.Ask || type == OrderType.Straddling || type == OrderType.Doten;
             bool isClose = type == OrderType.CloseAll || type == OrderType.BidCloseAll || type == OrderType.AskCloseAll
                 || type == OrderType.AllClose || type == OrderType.TicketsClose || type == OrderType.Doten;

@@ -39,6 +39,7 @@ namespace GarroNix.SpeedMT4
             Title = ApplicationUtility.GetAssemblyTitle();
             SizeToContent = SizeToContent.WidthAndHeight;
             mainCanvas.SizeChanged += (sender, e) => StretchPanels(e.NewSize.Width, e.NewSize.Height);
+            PreviewKeyDown += Window_PreviewKeyDown;
 
             foreach (UIElement child in leftPanel.Children)
             {

@@ -3,7 +3,7 @@
 // It plays only the EA's side of the files SpeedMT4 exchanges (README, "The EA protocol"), so that
 // the program and its tests can run where no terminal can be had.
 //
-//   mono TerminalStub.exe <commonFolder> <terminalId> [seed] [Unicode|ANSI]
+//   mono TerminalStub.exe <commonFolder> <terminalId> [seed] [Unicode|ANSI] [chartSymbol]
 //
 // <commonFolder> is the folder SpeedMT4's TerminalCommonFilesPath points at; the stand-in works in
 // <commonFolder>/<terminalId>. It runs until it is stopped (Ctrl+C).
@@ -66,6 +66,8 @@ static class Program
     static Encoding _encoding;
     static Random _random;
     static string _accountNumber;
+    // The symbol of the chart the EA runs on (ChartSymbol in every status reply).
+    static string _chartSymbol;
     static double _balance = 1000000;
     static int _nextTicket = 1000001;
 
@@ -75,13 +77,14 @@ static class Program
         Console.WriteLine("Prices are a seeded random walk; orders fill at once at those prices.");
         if (args.Length < 2)
         {
-            Console.WriteLine("usage: mono TerminalStub.exe <commonFolder> <terminalId> [seed] [Unicode|ANSI]");
+            Console.WriteLine("usage: mono TerminalStub.exe <commonFolder> <terminalId> [seed] [Unicode|ANSI] [chartSymbol]");
             return 1;
         }
         _folder = Path.Combine(args[0], args[1]);
         var seed = args.Length > 2 ? int.Parse(args[2], Inv) : Environment.TickCount;
         _encodingName = args.Length > 3 ? args[3] : "Unicode";
         _encoding = _encodingName == "Unicode" ? Encoding.Unicode : Encoding.GetEncoding("shift_jis");
+        _chartSymbol = args.Length > 4 ? args[4] : "USDJPY";
         _random = new Random(seed);
         _accountNumber = (10000000 + (seed & 0xFFFFFF)).ToString(Inv);
         Directory.CreateDirectory(_folder);
@@ -97,7 +100,7 @@ static class Program
                 if (int.TryParse(line.Split(',')[0], out ticket) && ticket >= _nextTicket) _nextTicket = ticket + 1;
             }
         }
-        Console.WriteLine("Terminal folder: " + _folder + " (seed " + seed + ", " + _encodingName + ")");
+        Console.WriteLine("Terminal folder: " + _folder + " (seed " + seed + ", " + _encodingName + ", chart " + _chartSymbol + ")");
 
         var lastPolling = DateTime.MinValue;
         var lastTick = DateTime.MinValue;
@@ -401,6 +404,7 @@ static class Program
             reply["Spread." + symbol.Name] = symbol.Spread.ToString(Inv);
         }
         reply["ServerTime"] = Time(DateTime.Now);
+        reply["ChartSymbol"] = _chartSymbol;
         reply["PositionCount"] = Positions.Count.ToString(Inv);
         for (var i = 0; i < Positions.Count; i++)
         {
