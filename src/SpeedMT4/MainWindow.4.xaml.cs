@@ -25,9 +25,10 @@ namespace GarroNix.SpeedMT4
         /// isStreaming: order at the rate shown (the last status bid / ask goes as Price), else at
         /// market. lots: the lots of Bid / Ask, double.MinValue for the lot box (Straddling sends no
         /// lots: the EA opens the other side of each position of the pair at its lots).
-        /// isFifo: the EA closes the oldest position first, else the newest.
+        /// isFifo: the EA closes the oldest position first, else the newest. useLock: false passes
+        /// [注文ロック] (the close-panel locks are the caller's, IsOrderLocked).
         /// </summary>
-        public void RequestOrder(OrderType type, ExtensionItem item, string tickets, bool isQuickClose, bool isStraddlingClose, bool isStraddling, bool isStreaming, double lots, bool isFifo)
+        public void RequestOrder(OrderType type, ExtensionItem item, string tickets, bool isQuickClose, bool isStraddlingClose, bool isStraddling, bool isStreaming, double lots, bool isFifo, bool useLock = true)
         {
             if (_isOrdering)
             {
@@ -42,7 +43,7 @@ namespace GarroNix.SpeedMT4
             }
 
             //  注文ロック
-            if (GetExtensionChecked("[注文ロック]") == true)
+            if (useLock && GetExtensionChecked("[注文ロック]") == true)
             {
                 RefuseOrder("注文ロック中です。");
                 return;
@@ -60,6 +61,8 @@ namespace GarroNix.SpeedMT4
             {
                 type = OrderType.AllClose;
             }
+            //  ALL のドテンは全通貨（Symbol=ALL）
+            bool isAllDoten = type == OrderType.Doten && pair == PairAll && Global.Configuration.EnabledAllPair;
 
             //  チャート以外の通貨は注文不可（チケットを指定する決済・変更は通貨ペアを問わない）
             string chart = _status == null ? null : CommunicationUtility.GetText(_status, CommunicationUtility.KeyChartSymbol);
@@ -74,7 +77,7 @@ namespace GarroNix.SpeedMT4
             bool isClose = type == OrderType.CloseAll || type == OrderType.BidCloseAll || type == OrderType.AskCloseAll
                 || type == OrderType.AllClose || type == OrderType.TicketsClose || type == OrderType.Doten;
 
-            if (!isPair && (isOpen || type == OrderType.CloseAll || type == OrderType.BidCloseAll || type == OrderType.AskCloseAll))
+            if (!isPair && !isAllDoten && (isOpen || type == OrderType.CloseAll || type == OrderType.BidCloseAll || type == OrderType.AskCloseAll))
             {
                 RefuseOrder("通貨ペアを選択してください。");
                 return;
@@ -97,7 +100,7 @@ namespace GarroNix.SpeedMT4
             Dictionary<string, string> request = new Dictionary<string, string>();
             request[CommunicationUtility.KeyRequest] = CommunicationUtility.RequestOrder;
             request[CommunicationUtility.KeyOrderType] = type.ToString();
-            if (isPair)
+            if (isPair || isAllDoten)
             {
                 request[CommunicationUtility.KeySymbol] = pair;
             }
@@ -234,30 +237,31 @@ namespace GarroNix.SpeedMT4
                         _closedTime = now;
                 }
 
+                //  決済したポジションの損益（VisibleProfitAndLoss ならメッセージに添える）
+                double? profit = GetClosedProfit(reply, profits);
                 string message = GetReplyMessage(reply, "注文が完了しました。");
+                if (config.VisibleProfitAndLoss && profit.HasValue)
+                    message += Environment.NewLine + "決済損益 " + GetProfitText(profit.Value);
                 WriteMessage(message);
 
-                double? profit = GetClosedProfit(reply, profits);
-                if (profit > 0)
-                {
+                //  決済損益の音・画像。その音・画像がオフなら約定の音・画像
+                if (profit > 0 && config.IsPlusSound)
                     PlaySound(SoundType.Plus);
-                    SetOrderImage(OrderImageType.Plus, IsOrderImage() && config.IsPlusImage, config.PlusImagePath, config.PlusImageOpacity, config.PlusImageSeconds);
-                }
-                else if (profit < 0)
-                {
+                else if (profit < 0 && config.IsMinusSound)
                     PlaySound(SoundType.Minus);
-                    SetOrderImage(OrderImageType.Minus, IsOrderImage() && config.IsMinusImage, config.MinusImagePath, config.MinusImageOpacity, config.MinusImageSeconds);
-                }
-                else if (profit == 0)
-                {
+                else if (profit == 0 && config.IsZeroSound)
                     PlaySound(SoundType.Zero);
-                    SetOrderImage(OrderImageType.Zero, IsOrderImage() && config.IsZeroImage, config.ZeroImagePath, config.ZeroImageOpacity, config.ZeroImageSeconds);
-                }
                 else
-                {
                     PlaySound(SoundType.Success);
+
+                if (profit > 0 && config.IsPlusImage)
+                    SetOrderImage(OrderImageType.Plus, IsOrderImage(), config.PlusImagePath, config.PlusImageOpacity, config.PlusImageSeconds);
+                else if (profit < 0 && config.IsMinusImage)
+                    SetOrderImage(OrderImageType.Minus, IsOrderImage(), config.MinusImagePath, config.MinusImageOpacity, config.MinusImageSeconds);
+                else if (profit == 0 && config.IsZeroImage)
+                    SetOrderImage(OrderImageType.Zero, IsOrderImage(), config.ZeroImagePath, config.ZeroImageOpacity, config.ZeroImageSeconds);
+                else
                     SetOrderImage(OrderImageType.Success, IsOrderImage() && config.IsSuccessImage, config.SuccessImagePath, config.SuccessImageOpacity, config.SuccessImageSeconds);
-                }
 
                 if (config.IsSuccessDialog || config.IsOrderDialog)
                 {
@@ -335,8 +339,8 @@ namespace GarroNix.SpeedMT4
                     return;
             }
 
-            // The button's own lock was checked above.
-            DoOrderButton(type, false);
+            // The button's own lock was checked above; [注文ロック] still applies.
+            DoOrderButton(type, true);
         }
 
         private void DoOrderButton(OrderButtonType type, bool useLock)
@@ -427,77 +431,77 @@ namespace GarroNix.SpeedMT4
 
         public void Bid(bool useLock)
         {
-            // Bid and Ask sit on no close-panel button, so no lock applies to them.
+            // Bid and Ask sit on no close-panel button: useLock concerns [注文ロック] only.
             // リバースモードでは売買が入れ替わる
-            RequestNewOrder(IsReverseMode() ? OrderType.Ask : OrderType.Bid, straddlingCheckBox.IsChecked == true, double.MinValue);
+            RequestNewOrder(IsReverseMode() ? OrderType.Ask : OrderType.Bid, straddlingCheckBox.IsChecked == true, double.MinValue, useLock);
         }
 
         public void Ask(bool useLock)
         {
-            RequestNewOrder(IsReverseMode() ? OrderType.Bid : OrderType.Ask, straddlingCheckBox.IsChecked == true, double.MinValue);
+            RequestNewOrder(IsReverseMode() ? OrderType.Bid : OrderType.Ask, straddlingCheckBox.IsChecked == true, double.MinValue, useLock);
         }
 
         public void CloseAll(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.CloseAll))
                 return;
-            RequestClose(OrderType.CloseAll, Global.Configuration.EnabledQuickClose, Global.Configuration.EnabledStraddlingClose);
+            RequestClose(OrderType.CloseAll, Global.Configuration.EnabledQuickClose, IsStraddlingCloseEnabled(), useLock);
         }
 
         public void QuickClose(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.QuickClose))
                 return;
-            RequestClose(OrderType.CloseAll, true, false);
+            RequestClose(OrderType.CloseAll, true, false, useLock);
         }
 
         public void StraddlingClose(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.StraddlingClose))
                 return;
-            RequestClose(OrderType.CloseAll, false, true);
+            RequestClose(OrderType.CloseAll, false, true, useLock);
         }
 
         public void AllClose(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.AllClose))
                 return;
-            RequestClose(OrderType.AllClose, Global.Configuration.EnabledQuickClose, Global.Configuration.EnabledStraddlingClose);
+            RequestClose(OrderType.AllClose, Global.Configuration.EnabledQuickClose, IsStraddlingCloseEnabled(), useLock);
         }
 
         public void QuickAllClose(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.QuickAllClose))
                 return;
-            RequestClose(OrderType.AllClose, true, false);
+            RequestClose(OrderType.AllClose, true, false, useLock);
         }
 
         public void BidCloseAll(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.BidCloseAll))
                 return;
-            RequestClose(OrderType.BidCloseAll, Global.Configuration.EnabledQuickClose, false);
+            RequestClose(OrderType.BidCloseAll, Global.Configuration.EnabledQuickClose, false, useLock);
         }
 
         public void AskCloseAll(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.AskCloseAll))
                 return;
-            RequestClose(OrderType.AskCloseAll, Global.Configuration.EnabledQuickClose, false);
+            RequestClose(OrderType.AskCloseAll, Global.Configuration.EnabledQuickClose, false, useLock);
         }
 
         public void Doten(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.Doten))
                 return;
-            RequestClose(OrderType.Doten, false, Global.Configuration.EnabledStraddlingClose);
+            RequestClose(OrderType.Doten, false, Global.Configuration.EnabledStraddlingClose, useLock);
         }
 
         public void QuickDoten(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.QuickDoten))
                 return;
-            RequestClose(OrderType.Doten, true, false);
+            RequestClose(OrderType.Doten, true, false, useLock);
         }
 
         public void Straddling(bool useLock)
@@ -505,7 +509,7 @@ namespace GarroNix.SpeedMT4
             if (IsOrderLocked(useLock, OrderButtonType.Straddling))
                 return;
             // 保有ポジションの反対側を同じロット数で（EA が建てる）
-            RequestOrder(OrderType.Straddling, null, null, false, false, true, false, double.MinValue, Global.Configuration.IsFifo);
+            RequestOrder(OrderType.Straddling, null, null, false, false, true, false, double.MinValue, Global.Configuration.IsFifo, useLock);
         }
 
         public void DoubleUp(bool useLock)
@@ -524,7 +528,7 @@ namespace GarroNix.SpeedMT4
             }
 
             bool isLong = longLots > shortLots;
-            RequestNewOrder(isLong ? OrderType.Ask : OrderType.Bid, true, isLong ? longLots : shortLots);
+            RequestNewOrder(isLong ? OrderType.Ask : OrderType.Bid, true, isLong ? longLots : shortLots, useLock);
         }
 
         /// <summary>
@@ -562,21 +566,21 @@ namespace GarroNix.SpeedMT4
             }
 
             WriteMessage(judge.GetText() + "します。");
-            RequestNewOrder(isLong ? OrderType.Ask : OrderType.Bid, true, double.MinValue);
+            RequestNewOrder(isLong ? OrderType.Ask : OrderType.Bid, true, double.MinValue, useLock);
         }
 
         public void Rikaku(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.Rikaku))
                 return;
-            CloseByProfit(1, "利確するポジションがありません。");
+            CloseByProfit(1, "利確するポジションがありません。", useLock);
         }
 
         public void Songiri(bool useLock)
         {
             if (IsOrderLocked(useLock, OrderButtonType.Songiri))
                 return;
-            CloseByProfit(-1, "損切するポジションがありません。");
+            CloseByProfit(-1, "損切するポジションがありません。", useLock);
         }
 
         public void Omakase(bool useLock)
@@ -600,27 +604,27 @@ namespace GarroNix.SpeedMT4
                     break;
                 case OmakaseType.Long:
                     WriteMessage("おまかせ：ロング");
-                    RequestNewOrder(OrderType.Ask, isStraddling, double.MinValue);
+                    RequestNewOrder(OrderType.Ask, isStraddling, double.MinValue, useLock);
                     break;
                 case OmakaseType.Short:
                     WriteMessage("おまかせ：ショート");
-                    RequestNewOrder(OrderType.Bid, isStraddling, double.MinValue);
+                    RequestNewOrder(OrderType.Bid, isStraddling, double.MinValue, useLock);
                     break;
                 case OmakaseType.LongCloseAll:
                     WriteMessage("おまかせ：買ポジ全決済");
-                    RequestClose(OrderType.AskCloseAll, config.EnabledQuickClose, false);
+                    RequestClose(OrderType.AskCloseAll, config.EnabledQuickClose, false, useLock);
                     break;
                 case OmakaseType.ShortCloseAll:
                     WriteMessage("おまかせ：売ポジ全決済");
-                    RequestClose(OrderType.BidCloseAll, config.EnabledQuickClose, false);
+                    RequestClose(OrderType.BidCloseAll, config.EnabledQuickClose, false, useLock);
                     break;
                 case OmakaseType.CloseAll:
                     WriteMessage("おまかせ：全決済");
-                    RequestClose(OrderType.CloseAll, config.EnabledQuickClose, config.EnabledStraddlingClose);
+                    RequestClose(OrderType.CloseAll, config.EnabledQuickClose, IsStraddlingCloseEnabled(), useLock);
                     break;
                 case OmakaseType.Doten:
                     WriteMessage("おまかせ：ドテン");
-                    RequestClose(OrderType.Doten, false, config.EnabledStraddlingClose);
+                    RequestClose(OrderType.Doten, false, config.EnabledStraddlingClose, useLock);
                     break;
                 default:
                     RefuseOrder("おまかせの発生頻度がすべて0です。");
@@ -634,18 +638,24 @@ namespace GarroNix.SpeedMT4
         //  [注文の内部関数]
         //*****************************************************************
 
-        private void RequestNewOrder(OrderType type, bool isStraddling, double lots)
+        private void RequestNewOrder(OrderType type, bool isStraddling, double lots, bool useLock)
         {
-            RequestOrder(type, null, null, false, false, isStraddling, Global.Configuration.IsStreaming, lots, Global.Configuration.IsFifo);
+            RequestOrder(type, null, null, false, false, isStraddling, Global.Configuration.IsStreaming, lots, Global.Configuration.IsFifo, useLock);
         }
 
-        private void RequestClose(OrderType type, bool isQuickClose, bool isStraddlingClose)
+        private void RequestClose(OrderType type, bool isQuickClose, bool isStraddlingClose, bool useLock)
         {
-            RequestOrder(type, null, null, isQuickClose, isStraddlingClose, false, false, double.MinValue, Global.Configuration.IsFifo);
+            RequestOrder(type, null, null, isQuickClose, isStraddlingClose, false, false, double.MinValue, Global.Configuration.IsFifo, useLock);
+        }
+
+        //  両建全決済の設定（通貨ペアALL、SELECTの全決済は対象外）
+        private bool IsStraddlingCloseEnabled()
+        {
+            return Global.Configuration.EnabledStraddlingClose && _currentPair != PairAll && _currentPair != PairSelect;
         }
 
         //  利確 (sign 1) / 損切 (sign -1): 損益がその符号のポジションをチケット決済
-        private void CloseByProfit(int sign, string message)
+        private void CloseByProfit(int sign, string message, bool useLock)
         {
             List<PositionInfo> list = GetPairPositions().FindAll(p => Math.Sign(ParseNumber(p.Profit)) == sign);
             if (list.Count < 1)
@@ -654,7 +664,7 @@ namespace GarroNix.SpeedMT4
                 return;
             }
 
-            RequestOrder(OrderType.TicketsClose, null, PositionInfo.GetTicketsText(list), Global.Configuration.EnabledQuickClose, false, false, false, double.MinValue, false);
+            RequestOrder(OrderType.TicketsClose, null, PositionInfo.GetTicketsText(list), Global.Configuration.EnabledQuickClose, false, false, false, double.MinValue, false, useLock);
         }
 
         private bool IsOrderLocked(bool useLock, OrderButtonType type)

@@ -350,14 +350,15 @@ namespace GarroNix.SpeedMT4
         /// </summary>
         private void UpdateExtensionGrids()
         {
-            if (!Global.Configuration.EnabledExtension || _extensionGridList == null)
-                return;
-
             DateTime now = DateTime.Now;
 
-            UpdateExtensionInfo(now);
-            CheckProfitCloseReset();
-            CheckProfitClose();
+            if (Global.Configuration.EnabledExtension && _extensionGridList != null)
+            {
+                UpdateExtensionInfo(now);
+                CheckProfitCloseReset();
+                CheckProfitClose();
+            }
+            //  MT4ポジ増減通知は拡張パネルがなくても（IsTerminalChange）
             CheckTerminalChange();
 
             _extensionLastTickTime = now;
@@ -658,24 +659,25 @@ namespace GarroNix.SpeedMT4
                 if (config.IsTerminalMessage)
                     WriteMessage(string.Format("MT4でポジションが{0}件決済されました。(損益 {1})", closed.Count, GetProfitText(profit)));
 
-                if (profit > 0)
-                {
+                //  決済損益の音・画像。その音・画像がオフなら約定の音・画像
+                if (profit > 0 && config.IsPlusTerminalSound)
                     PlaySound(SoundType.PlusTerminal);
-                    if (config.IsTerminalOrderImage)
-                        SetOrderImage(OrderImageType.Plus, config.IsPlusImage, config.PlusImagePath, config.PlusImageOpacity, config.PlusImageSeconds);
-                }
-                else if (profit < 0)
-                {
+                else if (profit < 0 && config.IsMinusTerminalSound)
                     PlaySound(SoundType.MinusTerminal);
-                    if (config.IsTerminalOrderImage)
-                        SetOrderImage(OrderImageType.Minus, config.IsMinusImage, config.MinusImagePath, config.MinusImageOpacity, config.MinusImageSeconds);
-                }
-                else
-                {
+                else if (profit == 0 && config.IsZeroTerminalSound)
                     PlaySound(SoundType.ZeroTerminal);
-                    if (config.IsTerminalOrderImage)
-                        SetOrderImage(OrderImageType.Zero, config.IsZeroImage, config.ZeroImagePath, config.ZeroImageOpacity, config.ZeroImageSeconds);
-                }
+                else
+                    PlaySound(SoundType.SuccessTerminal);
+
+                bool image = config.IsTerminalOrderImage;
+                if (profit > 0 && config.IsPlusImage)
+                    SetOrderImage(OrderImageType.Plus, image, config.PlusImagePath, config.PlusImageOpacity, config.PlusImageSeconds);
+                else if (profit < 0 && config.IsMinusImage)
+                    SetOrderImage(OrderImageType.Minus, image, config.MinusImagePath, config.MinusImageOpacity, config.MinusImageSeconds);
+                else if (profit == 0 && config.IsZeroImage)
+                    SetOrderImage(OrderImageType.Zero, image, config.ZeroImagePath, config.ZeroImageOpacity, config.ZeroImageSeconds);
+                else
+                    SetOrderImage(OrderImageType.Success, image && config.IsSuccessImage, config.SuccessImagePath, config.SuccessImageOpacity, config.SuccessImageSeconds);
             }
         }
 
@@ -763,7 +765,7 @@ namespace GarroNix.SpeedMT4
 
             ExtensionItem item = grid.ExtensionItem;
             string name = item.Name;
-            // {IgnoreCheckBox} lets the button pass the close-panel lock boxes, as
+            // {IgnoreCheckBox} lets the button pass the close-panel lock boxes and [注文ロック], as
             // IsVoiceCommandIgnoreLock does for voice.
             bool useLock = !item.IgnoreCheckBox;
 
@@ -814,7 +816,7 @@ namespace GarroNix.SpeedMT4
                 Songiri(useLock);
             else
                 //  利用者定義のボタン：EA へ項目名で注文
-                RequestOrder(OrderType.Extension, item, "", false, false, false, false, Double.MinValue, false);
+                RequestOrder(OrderType.Extension, item, "", false, false, false, false, Double.MinValue, false, useLock);
         }
 
         private void extensionPairButton_Click(object sender, RoutedEventArgs e)

@@ -253,11 +253,16 @@ static class Program
             }
             case "Doten":
             {
-                // Closes the pair's positions and opens the other side of what they added up to.
-                if (symbol == null || mine.Count == 0) return Failure("ドテンするポジションがありません。");
-                var net = Math.Round(mine.Sum(p => p.Buy ? p.Lots : -p.Lots), 2);
-                closed.AddRange(mine);
-                if (net != 0) opened.Add(Open(symbol, net < 0, lots > 0 ? lots : Math.Abs(net), request));
+                // Closes the pair's positions (every pair's for Symbol=ALL) and opens, per pair, the
+                // other side of what they added up to.
+                var pairs = (symbolName == "ALL" ? Positions : mine).GroupBy(p => p.Symbol).ToList();
+                if (pairs.Count == 0) return Failure("ドテンするポジションがありません。");
+                foreach (var pair in pairs)
+                {
+                    var net = Math.Round(pair.Sum(p => p.Buy ? p.Lots : -p.Lots), 2);
+                    closed.AddRange(pair);
+                    if (net != 0) opened.Add(Open(Symbols[pair.Key], net < 0, lots > 0 ? lots : Math.Abs(net), request));
+                }
                 break;
             }
             case "Straddling":
@@ -293,7 +298,8 @@ static class Program
             var rate = CloseRate(p);
             var profit = Profit(p, rate);
             Close(p, rate, profit);
-            lines.Add(string.Format(Inv, "決済 #{0} {1} {2:0.00} @ {3} 損益 {4:#,0}", p.Ticket, p.Symbol, p.Lots, Rate(p.Symbol, rate), profit));
+            // The P/L is the program's to show (VisibleProfitAndLoss).
+            lines.Add(string.Format(Inv, "決済 #{0} {1} {2:0.00} @ {3}", p.Ticket, p.Symbol, p.Lots, Rate(p.Symbol, rate)));
             if (double.IsNaN(fill)) { fill = rate; digits = Symbols[p.Symbol].Digits; }
         }
         foreach (var p in opened)
