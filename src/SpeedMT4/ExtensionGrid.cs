@@ -19,6 +19,8 @@ namespace GarroNix.SpeedMT4
         private TextBox _textBox;
         private Button _button;
         private TextBlock _contentTextBlock;
+        //  数値欄（スピン付きはパネルごと）・テキスト欄
+        private UIElement _input;
 
         public ExtensionGrid()
         {
@@ -120,6 +122,7 @@ namespace GarroNix.SpeedMT4
             _textBox = null;
             _button = null;
             _contentTextBlock = null;
+            _input = null;
 
             ExtensionItem item = _extensionItem;
             if (item == null || !item.Enabled || item.ExtensionType == ExtensionType.Nothing)
@@ -174,6 +177,7 @@ namespace GarroNix.SpeedMT4
                     _textBox = new TextBox();
                     _textBox.Text = item.TextBoxValue;
                     _textBox.VerticalContentAlignment = VerticalAlignment.Center;
+                    _input = _textBox;
                     if (item.IsWideTextBox)
                     {
                         // A wide box takes the title's place as well.
@@ -198,6 +202,20 @@ namespace GarroNix.SpeedMT4
                     // is their own pair list.
                     break;
             }
+
+            // AllowEnabled: the input takes values only while the check box is ticked
+            // (ReverseEnabled as well: only while it is not).
+            if (item.AllowEnabled && item.VisibleCheckBox && _input != null)
+            {
+                _checkBox.Checked += checkBox_Changed;
+                _checkBox.Unchecked += checkBox_Changed;
+                checkBox_Changed(null, null);
+            }
+        }
+
+        private void checkBox_Changed(object sender, RoutedEventArgs e)
+        {
+            _input.IsEnabled = (_checkBox.IsChecked == true) != _extensionItem.ReverseEnabled;
         }
 
         private void Add(UIElement element, int column, int columnSpan)
@@ -236,6 +254,7 @@ namespace GarroNix.SpeedMT4
                 numericPanel.Maximum = item.NumericMaximum;
                 numericPanel.ButtonIncrement = item.NumericIncrement;
                 _numericTextBox = numericPanel.numericTextBox;
+                _input = numericPanel;
                 Add(numericPanel, item.IsWideTextBox ? 1 : 2, item.IsWideTextBox ? 2 : 1);
             }
             else
@@ -244,6 +263,7 @@ namespace GarroNix.SpeedMT4
                 _numericTextBox.Minimum = item.NumericMinimum;
                 _numericTextBox.Maximum = item.NumericMaximum;
                 Add(_numericTextBox, item.IsWideTextBox ? 1 : 2, item.IsWideTextBox ? 2 : 1);
+                _input = _numericTextBox;
             }
             _numericTextBox.VerticalContentAlignment = VerticalAlignment.Center;
             _numericTextBox.Value = item.NumericValue;

@@ -308,6 +308,9 @@ namespace GarroNix.SpeedMT4
             ChangeEnabled();
             SetTheme();
             UpdateTitle();
+
+            //  列ヘッダーの表示（PositionViewHeaderLong）
+            positionPanel.SortDraw();
         }
 
         private static string GetDefaultPair()

@@ -21,9 +21,6 @@ namespace GarroNix.SpeedMT4
         //  初回の初期化か（アプリ起動時の損益決済リセット用）
         private bool _extensionInitialized = false;
 
-        //  値の相互反映中
-        private bool _extensionMirroring = false;
-
         //  損益決済の実行中
         private bool _profitClosing = false;
 
@@ -110,15 +107,6 @@ namespace GarroNix.SpeedMT4
             }
 
             _extensionGridList = grids;
-
-            if (!_extensionInitialized)
-            {
-                //  メイン画面の数値を拡張項目へ（チェックは各チェックボックスの Checked が行う）
-                limitNumericPanel.numericTextBox.TextChanged += mainNumericTextBox_TextChanged;
-                stopNumericPanel.numericTextBox.TextChanged += mainNumericTextBox_TextChanged;
-                trailingStopNumericPanel.numericTextBox.TextChanged += mainNumericTextBox_TextChanged;
-                trailingLimitNumericPanel.numericTextBox.TextChanged += mainNumericTextBox_TextChanged;
-            }
 
             if (Global.Configuration.EnabledExtension)
             {
@@ -220,7 +208,7 @@ namespace GarroNix.SpeedMT4
                 grid.NumericTextBox.Value = (decimal)pips.Value;
         }
 
-        //  拡張項目の指値・逆指・トレーリング・読み上げの値をメイン画面へ
+        //  拡張項目の指値・逆指・トレーリング・読み上げのチェックをメイン画面へ
         private void SyncMainControls()
         {
             foreach (ExtensionGrid grid in _extensionGridList)
@@ -232,20 +220,6 @@ namespace GarroNix.SpeedMT4
                 CheckBox main = GetMainCheckBox(item.Name);
                 if (main != null && item.VisibleCheckBox && grid.CheckBox != null && main.IsChecked != (grid.CheckBox.IsChecked == true))
                     main.IsChecked = grid.CheckBox.IsChecked == true;
-
-                NumericPanel panel = GetMainNumericPanel(item.Name);
-                if (panel != null && grid.NumericTextBox != null && grid.NumericTextBox.Value.HasValue && panel.Value != grid.NumericTextBox.Value)
-                {
-                    _extensionMirroring = true;
-                    try
-                    {
-                        panel.Value = grid.NumericTextBox.Value;
-                    }
-                    finally
-                    {
-                        _extensionMirroring = false;
-                    }
-                }
             }
         }
 
@@ -271,8 +245,6 @@ namespace GarroNix.SpeedMT4
                 grid.CheckBox.Checked += extensionCheckBox_Checked;
                 grid.CheckBox.Unchecked += extensionCheckBox_Checked;
             }
-            if (grid.NumericTextBox != null)
-                grid.NumericTextBox.TextChanged += extensionNumericTextBox_TextChanged;
             if (grid.Button != null)
                 grid.Button.Click += extensionButton_Click;
 
@@ -313,8 +285,6 @@ namespace GarroNix.SpeedMT4
                 grid.CheckBox.Checked -= extensionCheckBox_Checked;
                 grid.CheckBox.Unchecked -= extensionCheckBox_Checked;
             }
-            if (grid.NumericTextBox != null)
-                grid.NumericTextBox.TextChanged -= extensionNumericTextBox_TextChanged;
             if (grid.Button != null)
                 grid.Button.Click -= extensionButton_Click;
 
@@ -830,7 +800,7 @@ namespace GarroNix.SpeedMT4
 
 
 
-        //  [拡張項目：チェックボックス・数値]
+        //  [拡張項目：チェックボックス]
 
         private void extensionCheckBox_Checked(object sender, RoutedEventArgs e)
         {
@@ -847,69 +817,13 @@ namespace GarroNix.SpeedMT4
                 return;
             }
 
+            //  タイトルの「[反]」はリバースモードのチェックに従う
+            if (item.Name.Contains("[リバースモード]"))
+                UpdateTitle();
+
             CheckBox main = GetMainCheckBox(item.Name);
             if (main != null && item.VisibleCheckBox && main.IsChecked != value)
                 main.IsChecked = value;
-        }
-
-        private void extensionNumericTextBox_TextChanged(object sender, TextChangedEventArgs e)
-        {
-            if (_extensionMirroring)
-                return;
-
-            ExtensionGrid grid = FindExtensionGrid(g => g.NumericTextBox, sender);
-            if (grid == null)
-                return;
-
-            NumericPanel panel = GetMainNumericPanel(grid.ExtensionItem.Name);
-            decimal? value = grid.NumericTextBox.Value;
-            if (panel == null || !value.HasValue || panel.Value == value)
-                return;
-
-            _extensionMirroring = true;
-            try
-            {
-                panel.Value = value;
-            }
-            finally
-            {
-                _extensionMirroring = false;
-            }
-        }
-
-        //  メイン画面の指値・逆指・トレーリングの数値 → 拡張項目
-        private void mainNumericTextBox_TextChanged(object sender, TextChangedEventArgs e)
-        {
-            if (_extensionMirroring || !Global.Configuration.EnabledExtension || _extensionGridList == null)
-                return;
-
-            NumericTextBox box = (NumericTextBox)sender;
-            decimal? value = box.Value;
-            if (!value.HasValue)
-                return;
-
-            string name = box == limitNumericPanel.numericTextBox ? "[指値入力]"
-                : box == stopNumericPanel.numericTextBox ? "[逆指入力]"
-                : box == trailingStopNumericPanel.numericTextBox ? "[トレーリングストップ入力]"
-                : "[トレーリングリミット入力]";
-
-            _extensionMirroring = true;
-            try
-            {
-                foreach (ExtensionGrid grid in _extensionGridList)
-                {
-                    ExtensionItem item = GetShownItem(grid);
-                    if (item == null || !item.Name.Contains(name) || grid.NumericTextBox == null)
-                        continue;
-
-                    if (grid.NumericTextBox.Value != value)
-                        grid.NumericTextBox.Value = value;
-                }
-            }
-            finally
-            {
-                _extensionMirroring = false;
-            }
         }
 
         //  拡張項目に対応するメイン画面のチェックボックス
@@ -920,16 +834,6 @@ namespace GarroNix.SpeedMT4
             if (name.Contains("[トレーリングストップ入力]")) return isTrailingStopCheckBox;
             if (name.Contains("[トレーリングリミット入力]")) return isTrailingLimitCheckBox;
             if (name.Contains("[読み上げ]")) return isRateReaderCheckBox;
-            return null;
-        }
-
-        //  拡張項目に対応するメイン画面の数値欄
-        private NumericPanel GetMainNumericPanel(string name)
-        {
-            if (name.Contains("[指値入力]")) return limitNumericPanel;
-            if (name.Contains("[逆指入力]")) return stopNumericPanel;
-            if (name.Contains("[トレーリングストップ入力]")) return trailingStopNumericPanel;
-            if (name.Contains("[トレーリングリミット入力]")) return trailingLimitNumericPanel;
             return null;
         }
     }

@@ -692,6 +692,14 @@ namespace GarroNix.SpeedMT4
                 return;
             }
 
+            //  ボイス機能の初期化中、メッセージラベルを表示する（表示してから初期化する）
+            if (Global.Configuration.IsVoiceCommandInitializeMessage)
+            {
+                voiceLabel.Content = "ボイス機能を初期化しています...";
+                voiceLabel.Visibility = Visibility.Visible;
+                DoEvents();
+            }
+
             try
             {
                 _voiceCommand = new VoiceCommand();
@@ -703,6 +711,10 @@ namespace GarroNix.SpeedMT4
                 Log.WriteException(ex);
                 DisposeVoiceCommand();
                 WriteMessage("ボイストレードを開始できませんでした。(" + ex.Message + ")");
+            }
+            finally
+            {
+                voiceLabel.Visibility = Visibility.Hidden;
             }
         }
 

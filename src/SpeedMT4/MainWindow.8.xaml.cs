@@ -768,8 +768,8 @@ namespace GarroNix.SpeedMT4
 
         /// <summary>
         /// Paints the whole window in Global.Theme: panels (odd / even rows), labels, the rate,
-        /// close, pair and lot buttons in their enabled or disabled colours, the spread, the
-        /// connect label and the position list's style.
+        /// close, pair and lot buttons in their enabled or disabled colours, the extension buttons,
+        /// the spread, the connect label and the position list's style.
         /// </summary>
         public void SetTheme()
         {
@@ -822,6 +822,15 @@ namespace GarroNix.SpeedMT4
             foreach (KeyValuePair<Button, Func<ButtonTheme>> pair in _buttonThemes)
             {
                 SetButtonTheme(pair.Key, pair.Value(), false);
+            }
+
+            //  拡張項目のボタン（テーマが設定した値だけ）
+            foreach (ExtensionGrid grid in _extensionGridList)
+            {
+                if (grid == null || grid.Button == null) continue;
+                if (theme.ExtensionButtonBorderThickness.HasValue) grid.Button.BorderThickness = theme.ExtensionButtonBorderThickness.Value;
+                if (IsSet(theme.ExtensionButtonBorderBrush)) grid.Button.BorderBrush = theme.ExtensionButtonBorderBrush;
+                if (IsSet(theme.ExtensionButtonForeground)) grid.Button.Foreground = theme.ExtensionButtonForeground;
             }
 
             UpdateConnectLabel();

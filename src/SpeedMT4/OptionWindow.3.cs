@@ -17,9 +17,9 @@ namespace GarroNix.SpeedMT4
 			// 逆指幅。
 			this.stopNumericUpDown.Value = (decimal)config.StopPips;
 			// トレーリングストップ幅。
-			this.trailingStopNumericUpDown.Value = (decimal)config.TrailingStopPips;
+			this.trailingStopNumericUpDown.Value = System.Math.Min((decimal)config.TrailingStopPips, this.trailingStopNumericUpDown.Maximum);
 			// トレーリングリミット幅。
-			this.trailingLimitNumericUpDown.Value = (decimal)config.TrailingLimitPips;
+			this.trailingLimitNumericUpDown.Value = System.Math.Min((decimal)config.TrailingLimitPips, this.trailingLimitNumericUpDown.Maximum);
 			// スピンロット幅。
 			this.spinLotNumericUpDown.Value = (decimal)config.SpinLot;
 

@@ -438,9 +438,15 @@ static class Program
     }
 
     // The Info items the stand-in can compute, matched by keyword as ExtensionItem does; others
-    // come back absent. [取引可能数量] is for the pair shown (the first of Symbols).
+    // come back absent. [取引可能数量] is for the pair shown (the first of Symbols); [Bid] / [Ask]
+    // for the pair in the name ("[Bid] USDJPY"), else the pair shown.
     static string Info(string name, Symbol shown)
     {
+        if (name.Contains("[Bid]") || name.Contains("[Ask]"))
+        {
+            var symbol = Symbols.Values.FirstOrDefault(s => name.Contains(s.Name)) ?? shown;
+            return symbol == null ? null : Rate(symbol.Name, name.Contains("[Bid]") ? symbol.Bid : symbol.Ask);
+        }
         var profit = Positions.Sum(p => Profit(p, CloseRate(p)));
         var equity = _balance + profit;
         var notional = Positions.Sum(p => p.Lots * ContractSize * ToYen(p.Symbol.Substring(0, 3)));

@@ -130,14 +130,22 @@ public class OptionWindowTests : IDisposable
     [Fact]
     public void PipsTheMainWindowAllowsLoadIntoTheDialog()
     {
-        // ExtensionToConfig brings the [指値入力] / [逆指入力] values (0 to 100000000) into the settings.
+        // ExtensionToConfig brings the [指値入力] / [逆指入力] / trailing values (0 to 100000000)
+        // into the settings; the trailing boxes keep their range (to 10000) and take what fits.
         Global.Configuration.LimitPips = 20000;
         Global.Configuration.StopPips = 100000000;
+        Global.Configuration.TrailingStopPips = 20000;
+        Global.Configuration.TrailingLimitPips = 100000000;
+        Global.Configuration.SpinLot = 0.5;
         Global.Configuration.Save(_file);
         using (var window = OpenLoaded())
         {
             Assert.Equal(20000m, Field<NumericUpDown>(window, "limitNumericUpDown").Value);
             Assert.Equal(100000000m, Field<NumericUpDown>(window, "stopNumericUpDown").Value);
+            Assert.Equal(10000m, Field<NumericUpDown>(window, "trailingStopNumericUpDown").Value);
+            Assert.Equal(10000m, Field<NumericUpDown>(window, "trailingLimitNumericUpDown").Value);
+            // the controls after them are filled too
+            Assert.Equal(0.5m, Field<NumericUpDown>(window, "spinLotNumericUpDown").Value);
         }
     }
 
