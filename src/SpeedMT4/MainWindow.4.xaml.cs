@@ -253,15 +253,7 @@ namespace GarroNix.SpeedMT4
                     PlaySound(SoundType.Zero);
                 else
                     PlaySound(SoundType.Success);
-
-                if (profit > 0 && config.IsPlusImage)
-                    SetOrderImage(OrderImageType.Plus, IsOrderImage(), config.PlusImagePath, config.PlusImageOpacity, config.PlusImageSeconds);
-                else if (profit < 0 && config.IsMinusImage)
-                    SetOrderImage(OrderImageType.Minus, IsOrderImage(), config.MinusImagePath, config.MinusImageOpacity, config.MinusImageSeconds);
-                else if (profit == 0 && config.IsZeroImage)
-                    SetOrderImage(OrderImageType.Zero, IsOrderImage(), config.ZeroImagePath, config.ZeroImageOpacity, config.ZeroImageSeconds);
-                else
-                    SetOrderImage(OrderImageType.Success, IsOrderImage() && config.IsSuccessImage, config.SuccessImagePath, config.SuccessImageOpacity, config.SuccessImageSeconds);
+                SetProfitImage(profit, IsOrderImage());
 
                 if (config.IsSuccessDialog || config.IsOrderDialog)
                 {
@@ -725,6 +717,20 @@ namespace GarroNix.SpeedMT4
                     result = (result ?? 0) + ParseNumber(profit);
             }
             return result;
+        }
+
+        //  決済損益の画像（その画像がオフ、または決済なしなら約定の画像）。isImage: 注文後の画像を出すか
+        private void SetProfitImage(double? profit, bool isImage)
+        {
+            Configuration config = Global.Configuration;
+            if (profit > 0 && config.IsPlusImage)
+                SetOrderImage(OrderImageType.Plus, isImage, config.PlusImagePath, config.PlusImageOpacity, config.PlusImageSeconds);
+            else if (profit < 0 && config.IsMinusImage)
+                SetOrderImage(OrderImageType.Minus, isImage, config.MinusImagePath, config.MinusImageOpacity, config.MinusImageSeconds);
+            else if (profit == 0 && config.IsZeroImage)
+                SetOrderImage(OrderImageType.Zero, isImage, config.ZeroImagePath, config.ZeroImageOpacity, config.ZeroImageSeconds);
+            else
+                SetOrderImage(OrderImageType.Success, isImage && config.IsSuccessImage, config.SuccessImagePath, config.SuccessImageOpacity, config.SuccessImageSeconds);
         }
 
         private static string GetReplyMessage(Dictionary<string, string> reply, string defaultMessage)

@@ -638,16 +638,7 @@ namespace GarroNix.SpeedMT4
                     PlaySound(SoundType.ZeroTerminal);
                 else
                     PlaySound(SoundType.SuccessTerminal);
-
-                bool image = config.IsTerminalOrderImage;
-                if (profit > 0 && config.IsPlusImage)
-                    SetOrderImage(OrderImageType.Plus, image, config.PlusImagePath, config.PlusImageOpacity, config.PlusImageSeconds);
-                else if (profit < 0 && config.IsMinusImage)
-                    SetOrderImage(OrderImageType.Minus, image, config.MinusImagePath, config.MinusImageOpacity, config.MinusImageSeconds);
-                else if (profit == 0 && config.IsZeroImage)
-                    SetOrderImage(OrderImageType.Zero, image, config.ZeroImagePath, config.ZeroImageOpacity, config.ZeroImageSeconds);
-                else
-                    SetOrderImage(OrderImageType.Success, image && config.IsSuccessImage, config.SuccessImagePath, config.SuccessImageOpacity, config.SuccessImageSeconds);
+                SetProfitImage(profit, config.IsTerminalOrderImage);
             }
         }
 
