@@ -629,7 +629,7 @@ namespace GarroNix.SpeedMT4
             SortDraw();
             // Re-runs the merge with the last received list so the new sort order is applied at
             // once.
-            this.SetPositions(_sortedPositions, true);
+            this.SetPositions(_sortedPositions == null ? null : _sortedPositions.Where(p => SearchPosition(positions, p) != null).ToList(), true);
         }
 
         List<PositionInfo> _sortedPositions = null;
