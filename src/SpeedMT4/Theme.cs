@@ -402,11 +402,14 @@ namespace GarroNix.SpeedMT4
             // HookProc acts only on HCBT_ACTIVATE, so the hook type passed here must be one that
             // reports that code. The returned handle is kept in hHook so HookProc can chain to and
             // later remove this exact hook.
-            hHook = WinAPI.SetWindowsHookEx(5, new WinAPI.HOOKPROC(HookProc), hWnd, hThreadId);
+            WinAPI.HOOKPROC hookProc = new WinAPI.HOOKPROC(HookProc);
+            hHook = WinAPI.SetWindowsHookEx(5, hookProc, hWnd, hThreadId);
 
             // This call blocks until the box is closed. The hook runs inside it, when the box is
             // first activated, so the box is repositioned before the user can interact with it.
-            return MessageBox.Show(this.ownerWindow, messageBoxText, caption, button, icon);
+            MessageBoxResult result = MessageBox.Show(this.ownerWindow, messageBoxText, caption, button, icon);
+            GC.KeepAlive(hookProc);
+            return result;
         }
 
         /// <summary>
