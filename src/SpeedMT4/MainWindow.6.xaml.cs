@@ -275,8 +275,9 @@ namespace GarroNix.SpeedMT4
 
         /// <summary>
         /// Shows the background image from the settings, or hides it when it is off. A folder gives
-        /// a random image, and another one every BackgroundImageChangeSeconds (0 keeps it). Issue 5
-        /// calls this at load and after the options; the first call also sets up the images.
+        /// a random image, and another one every BackgroundImageChangeSeconds (0 keeps it).
+        /// ApplyConfiguration calls this at load and after the options; the first call also sets
+        /// up the images.
         /// </summary>
         private void SetBackgroundImage()
         {
@@ -500,7 +501,7 @@ namespace GarroNix.SpeedMT4
         }
 
         /// <summary>
-        /// Issue 5 calls this on every rate tick. While reading aloud is on in the options and
+        /// ApplyStatus calls this on every rate tick. While reading aloud is on in the options and
         /// [読み上げ] (isRateReaderCheckBox, or the extension item) is checked, it reads what
         /// RateReaderType says every RateReaderSeconds, or every [読み上げ]'s seconds when the
         /// item has a value.
@@ -676,8 +677,8 @@ namespace GarroNix.SpeedMT4
         /// <summary>
         /// Listens for voice commands while voice trading is on in the options and [ボイストレード]
         /// is checked or not shown; the engine is made anew each time, so changed phrases take
-        /// effect. Issue 5 calls this at load and after the options. While the options are open,
-        /// VoiceCommand itself ignores what it hears (WorkOption).
+        /// effect. ApplyConfiguration calls this at load and after the options. While the options
+        /// are open, VoiceCommand itself ignores what it hears (WorkOption).
         /// </summary>
         private void UpdateVoiceCommand()
         {

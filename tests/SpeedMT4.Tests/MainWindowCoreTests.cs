@@ -4,7 +4,7 @@ using GarroNix.SpeedMT4;
 using Xunit;
 
 /// <summary>
-/// The plain-code rules of the main window's core (issue 5): the saved window info under its two
+/// The plain-code rules of the main window's core: the saved window info under its two
 /// names, the EA version check, the lot shortcuts, the pseudo-pairs, the position rows and the
 /// display rules of the position summary.
 /// </summary>
