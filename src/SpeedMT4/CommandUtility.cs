@@ -7,7 +7,7 @@ namespace GarroNix.SpeedMT4
     /// <summary>
     /// Commands to a running copy: the text that "SpeedMT4.exe /CM &lt;text&gt; [/CT &lt;name&gt;]" writes
     /// into the shared memory, and the command file (Configuration.FileCommandPath). S sells, L buys,
-    /// C closes all. MainWindow (MainWindow.7.xaml.cs) reads both on a timer and runs the order.
+    /// C closes all. MainWindow (MainWindow.Commands.cs) reads both on a timer and runs the order.
     /// </summary>
     public static class CommandUtility
     {

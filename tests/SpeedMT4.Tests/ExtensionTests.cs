@@ -2,7 +2,8 @@ using System.Collections.Generic;
 using GarroNix.SpeedMT4;
 using Xunit;
 
-// The ExtensionItem parsing rules the main window's extension slots rely on (MainWindow.5.xaml.cs).
+// The ExtensionItem parsing rules the main window's extension slots rely on
+// (MainWindow.Extensions.cs).
 public class ExtensionTests
 {
     private static ExtensionItem Parse(string text)

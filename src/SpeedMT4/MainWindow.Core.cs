@@ -526,7 +526,7 @@ namespace GarroNix.SpeedMT4
 
         /// <summary>
         /// Once per connection: a terminal whose EA version differs from this program's gets the
-        /// message that the message link explains (MainWindow.2.xaml.cs, messageLink_Click).
+        /// message that the message link explains (MainWindow.ControlEvents.cs, messageLink_Click).
         /// </summary>
         private void CheckVersion()
         {

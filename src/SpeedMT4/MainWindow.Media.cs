@@ -304,7 +304,7 @@ namespace GarroNix.SpeedMT4
         /// <summary>
         /// Once: the background image lies over the window as a veil and lets clicks through; the
         /// voice and order images start hidden and take their clicks
-        /// (MainWindow.2.xaml.cs); the timer starts.
+        /// (MainWindow.ControlEvents.cs); the timer starts.
         /// </summary>
         private void InitializeImages()
         {
