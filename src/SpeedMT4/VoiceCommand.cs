@@ -396,11 +396,10 @@ namespace GarroNix.SpeedMT4
                             Global.MainWindow.VoiceImage.FadeoutSpeed = 0.02;
                             Global.MainWindow.SetImage(Global.MainWindow.VoiceImage, imagePath);
                             Global.MainWindow.VoiceImage.Visibility = Visibility.Visible;
-                            // The wake phrase leaves continuous mode here, so commands after it
-                            // follow the end option again. This reset happens only on this image
-                            // path.
-                            this.isContinuous = false;
                         }
+                        // The wake phrase leaves continuous mode here, with or without image
+                        // display, so commands after it follow the end option again.
+                        this.isContinuous = false;
                     }
                     else if (Global.Configuration.IsVoiceCommandCall == false || DateTime.Now < _instructionTime)
                     {
