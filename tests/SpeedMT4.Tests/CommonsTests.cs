@@ -83,5 +83,7 @@ public class CommonsTests
         Assert.NotEqual("注文テキスト", secret);
         Assert.Equal("注文テキスト", CryptUtility.DecryptString(secret, "key"));
         Assert.ThrowsAny<Exception>(() => Assert.Equal("注文テキスト", CryptUtility.DecryptString(secret, "other")));
+        // Each encryption draws a fresh salt and IV, so the same text never gives the same string.
+        Assert.NotEqual(secret, CryptUtility.EncryptString("注文テキスト", "key"));
     }
 }
